@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
@@ -66,6 +68,67 @@ namespace Bk_Mobile.Tests
         public static object Cagir(object form, string ad, params object[] args)
         {
             return form.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+    
+        /// <summary>
+        /// Runs <paramref name="islem"/> and answers, in order, each window it opens (P5_Uyari,
+        /// a MessageBox, P14_MiktarSor...) once the window shows; a window with no answer left is
+        /// closed. Returns a description of each window: its class, title and, for a MessageBox,
+        /// its text.
+        /// </summary>
+        public static List<string> Yanitla(Action islem, params Action<Form>[] cevaplar)
+        {
+            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var pencereler = new List<string>();
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || gorulen.Contains(f)) continue;
+                    gorulen.Add(f);
+                    FieldInfo metin = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    pencereler.Add(f.GetType().Name + "|" + f.Text + "|" + (metin == null ? Global.Mesaj : metin.GetValue(f)));
+                    int sira = pencereler.Count - 1;
+                    Action<Form> cevap = sira < cevaplar.Length ? cevaplar[sira] : (Action<Form>)(p => p.Close());
+                    f.BeginInvoke(new MethodInvoker(() => cevap(f)));
+                }
+            };
+            zamanlayici.Start();
+            try { islem(); }
+            finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+            HataVarsaAt();
+            return pencereler;
+        }
+
+        /// <summary>Answers a MessageBox or dialog with the given result.</summary>
+        public static Action<Form> Sonuc(DialogResult sonuc)
+        {
+            return f => f.DialogResult = sonuc;
+        }
+
+        /// <summary>Shows a screen and lets its Load run; an error inside it fails the test.</summary>
+        public static T Goster<T>(T ekran) where T : Form
+        {
+            ekran.Show();
+            Application.DoEvents();
+            HataVarsaAt();
+            return ekran;
+        }
+
+        static Exception hata;
+
+        static Yardimci()
+        {
+            // Mono hands an error in an event handler to ThreadException instead of throwing it.
+            Application.ThreadException += (s, e) => hata = e.Exception;
+        }
+
+        static void HataVarsaAt()
+        {
+            Exception h = hata;
+            hata = null;
+            if (h != null) throw new Exception("Error inside the form", h);
         }
     }
 }
