@@ -104,24 +104,25 @@ namespace Bk_Mobile
         #endregion
         #region 襤kinci U Se癟im Tipi Bilgilerini Al
         /// <summary>
-        /// Reads the mode from column S12 of AYAR. If AYAR has several rows, the last row read
-        /// wins.
+        /// Reads the product-selection switch from column S12 of AYAR; the mode stays as the
+        /// caller set it. If AYAR has several rows, the last row read wins.
         /// </summary>
         private void Islem_Ayarlari()
         {
+            int S12 = -1;
             Baglanti_Ac();
             cmd.Connection = cnn;
             cmd.CommandText = "SELECT * FROM AYAR";
             rdr = cmd.ExecuteReader();
             while (rdr.Read())
             {
-                Global.Modu = Convert.ToInt32(rdr["S12"].ToString().Trim());
+                S12 = Convert.ToInt32(rdr["S12"].ToString().Trim());
             }
             cnn.Close();
-            // Only 0 and 1 change UrSecTipi. Any other mode value leaves the previous global
-            // setting in place.
-            if (Global.Modu == 0) Global.UrSecTipi = false;
-            if (Global.Modu == 1) Global.UrSecTipi = true;
+            // Only 0 and 1 change UrSecTipi. Any other value leaves the previous global setting
+            // in place.
+            if (S12 == 0) Global.UrSecTipi = false;
+            if (S12 == 1) Global.UrSecTipi = true;
         }
         #endregion
         #region Karta A覺t Stok Detay Bilgilerini Al
