@@ -87,9 +87,8 @@ namespace Bk_Mobile
             if (kontrol == true && Global.MesajSayisi >= 14)
             {
                 this.Text = Mesajlar[0].ToString();
-                // Global.Modu is used as an index here, so the save button shows text slot 0 or 1
-                // depending on the mode. Islem_Ayarlari must run before this.
-                BtnKaydet.Text = Mesajlar[Global.Modu].ToString();
+                // The save button shows text slot 1, 2 or 3 for mode 0 (new), 1 (edit) or 2 (copy).
+                BtnKaydet.Text = Mesajlar[Global.Modu + 1].ToString();
                 BtnKapat.Text = Mesajlar[4].ToString();
                 LblAlan1.Text = Mesajlar[5].ToString();
                 LblAlan2.Text = Mesajlar[6].ToString();
@@ -181,8 +180,8 @@ namespace Bk_Mobile
 
         #region P15_StokKarti...
         /// <summary>
-        /// Order matters here. The mode is read first, because Mesajlari_Getir indexes by it and
-        /// the card lookup below depends on it.
+        /// The mode comes from the caller in Global.Modu; Mesajlari_Getir and the card lookup
+        /// below depend on it.
         /// </summary>
         private void P15_StokKarti_Load(object sender, EventArgs e)
         {
@@ -363,6 +362,9 @@ namespace Bk_Mobile
             Global.A6 = TxAlan6.Text.Trim();
             Global.A7 = TxStMik.Text.Trim();
             Global.A8 = TxSayMik.Text.Trim();
+            // A blank quantity is saved as 0, since the count screens read it as a number.
+            if (Global.A7.Length == 0) Global.A7 = "0";
+            if (Global.A8.Length == 0) Global.A8 = "0";
             // An empty or all-space ALAN2 blocks the save. The warning text starts with the second
             // field's label text (slot 6) and the form stays open.
             if (Global.A2.Length == 0)

@@ -331,13 +331,12 @@ namespace Bk_Mobile
             if (Benzer_Kod)
             {
                 Onceden_Varmi = false;
-                Mevcut = "1";
+                Mevcut = "0";
                 Baglanti_Ac2();
                 cmd2.Connection = cnn2;
-                // When the S3 setting is on, a stock row for this code whose counted quantity is
-                // exactly 1 blocks the new entry. The quantity goes in as the string "1", so the
-                // match depends on how SQLite compares it with the stored value.
-                cmd2.CommandText = "SELECT * FROM STOK WHERE BARKOD=@BARKOD" + " AND SAYIM_MIKTARI=@MEVCUT";
+                // When the S3 setting is on, a stock row for this code that is already counted
+                // (counted quantity above 0) blocks the new entry, whatever its quantity.
+                cmd2.CommandText = "SELECT * FROM STOK WHERE BARKOD=@BARKOD" + " AND SAYIM_MIKTARI>@MEVCUT";
                 cmd2.Parameters.AddWithValue("@BARKOD", BarkodNo);
                 cmd2.Parameters.AddWithValue("@MEVCUT", Mevcut);
                 rdr2 = cmd2.ExecuteReader();
@@ -440,6 +439,7 @@ namespace Bk_Mobile
                     if (YeniSKAc)
                     {
                         Global.BarkodNo = BarkodNo;
+                        Global.Modu = 0;
                         P15_StokKarti SKFm = new P15_StokKarti();
                         if (SKFm.ShowDialog() == DialogResult.OK)
                         {
@@ -584,6 +584,8 @@ namespace Bk_Mobile
             Giden = "";
             P7_StokDetay Fm= new P7_StokDetay(Giden);
             Fm.ShowDialog();
+            // P7 leaves Global.SiraNo at the line it changed or deleted: read it again.
+            Islem_Ayarlari();
         }
         //-------------------------------
         private void BtnDosyala_Click(object sender, EventArgs e)

@@ -553,6 +553,7 @@ namespace Bk_Mobile
 			Global.BarkodNo = "";
 			Global.Modu = 0;
 			P15_StokKarti Sk = new P15_StokKarti();
+			Sk.ShowDialog();
 		}
 
 		private void BtnDegistir_Click(object sender, System.EventArgs e)
@@ -560,6 +561,7 @@ namespace Bk_Mobile
 			Global.BarkodNo = LblBarkod.Text;
 			Global.Modu = 1;
 			P15_StokKarti Sk = new P15_StokKarti();
+			Sk.ShowDialog();
 
 		}
 
@@ -591,10 +593,10 @@ namespace Bk_Mobile
 
 		private void BtnKopyala_Click(object sender, System.EventArgs e)
 		{
-			Global.SiraNo= LbAlan2.SelectedIndex;
 			Global.BarkodNo = LblBarkod.Text;
 			Global.Modu = 2;
 			P15_StokKarti Sk = new P15_StokKarti();
+			Sk.ShowDialog();
 		}
 
 		private void LbAlan2_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -618,10 +620,14 @@ namespace Bk_Mobile
 			LblBarkod.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,0].ToString();
 			LblAlan2.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,1].ToString();
 			LblAlan3.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,2].ToString();
-			// Selection is allowed only when both the barcode and the name are non-blank.
+			// Selection, and changing, copying or deleting the card, is allowed only when both the
+			// barcode and the name are non-blank.
 			if (LblBarkod.Text.Trim().Length > 0 && LblAlan2.Text.Trim().Length > 0) 
 			{
 				Btn_Sec.Enabled = true;
+				BtnDegistir.Enabled = true;
+				BtnKopyala.Enabled = true;
+				BtnSil.Enabled = true;
 			}
 			else
 			{

@@ -483,8 +483,8 @@ namespace Bk_Mobile
 							Kayit_Sil();
 				          }				          
 					   else                         
-				          {Global.Baslik = Mesajlar[14].ToString();
-				           Global.Mesaj = Mesajlar[15].ToString();
+				          {Global.Baslik = Global.M7;
+				           Global.Mesaj = Global.M22;
 				            P5_Uyari Uyari = new P5_Uyari();
 		   		            Uyari.ShowDialog();
 				          }	   
