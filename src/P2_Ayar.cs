@@ -184,8 +184,7 @@ namespace Bk_Mobile
 				label7.Text = Mesajlar[37].ToString();
 				Cb20.Text = Mesajlar[43].ToString();
 				label9.Text = Mesajlar[44].ToString();
-				// The button texts at 39 and 40 are also used as the title and body of the warning
-				// shown when AYAR has no row.
+				// 41 and 42 are the title and body of the warning shown when AYAR has no row.
 				Btn_Kaydet.Text = Mesajlar[39].ToString();
 				Btn_Kapat.Text = Mesajlar[40].ToString();
 				Cb21.Text = Mesajlar[46].ToString();
@@ -330,8 +329,8 @@ namespace Bk_Mobile
 				{
 					// When no row exists, the form stays open with designer defaults, and saving
 					// then creates the row.
-					Global.Baslik = Mesajlar[39].ToString();
-					Global.Mesaj = Mesajlar[40].ToString();
+					Global.Baslik = Mesajlar[41].ToString();
+					Global.Mesaj = Mesajlar[42].ToString();
 					P5_Uyari ekran_p5_uyari = new P5_Uyari();
 					ekran_p5_uyari.ShowDialog();
 					Cmb_Siltip.Focus();
@@ -599,6 +598,7 @@ namespace Bk_Mobile
 			rdr2.Read();
 			Top_Kay = Convert.ToInt32(rdr2[0].ToString());
 			Lbl_Kay_Sayisi.Text = Top_Kay.ToString("N0");
+			rdr2.Close();
 			cnn2.Close();
 		}
 
