@@ -1012,7 +1012,7 @@ namespace Bk_Mobile
 			// 
 			this.Btn_Kapat.Location = new System.Drawing.Point(150, 248);
 			this.Btn_Kapat.Name = "Btn_Kapat";
-			this.Btn_Kapat.Size = new System.Drawing.Size(77, 20);
+			this.Btn_Kapat.Size = new System.Drawing.Size(77, 22);
 			this.Btn_Kapat.TabIndex = 8;
 			this.Btn_Kapat.Text = "2,38";
 			this.Btn_Kapat.Click += new System.EventHandler(this.Btn_Kapat_Click);
@@ -1021,7 +1021,7 @@ namespace Bk_Mobile
 			// 
 			this.Btn_Kaydet.Location = new System.Drawing.Point(5, 248);
 			this.Btn_Kaydet.Name = "Btn_Kaydet";
-			this.Btn_Kaydet.Size = new System.Drawing.Size(77, 20);
+			this.Btn_Kaydet.Size = new System.Drawing.Size(77, 22);
 			this.Btn_Kaydet.TabIndex = 193;
 			this.Btn_Kaydet.Text = "2,37";
 			this.Btn_Kaydet.Click += new System.EventHandler(this.Btn_Kaydet_Click);
@@ -1773,7 +1773,7 @@ namespace Bk_Mobile
 			this.Btn_Sor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
 			this.Btn_Sor.Location = new System.Drawing.Point(94, 152);
 			this.Btn_Sor.Name = "Btn_Sor";
-			this.Btn_Sor.Size = new System.Drawing.Size(27, 19);
+			this.Btn_Sor.Size = new System.Drawing.Size(27, 24);
 			this.Btn_Sor.TabIndex = 294;
 			this.Btn_Sor.Text = "?";
 			this.Btn_Sor.Click += new System.EventHandler(this.Btn_Sor_Click);
@@ -1794,7 +1794,7 @@ namespace Bk_Mobile
 			this.BtnDil.ForeColor = System.Drawing.Color.Black;
 			this.BtnDil.Location = new System.Drawing.Point(94, 248);
 			this.BtnDil.Name = "BtnDil";
-			this.BtnDil.Size = new System.Drawing.Size(37, 20);
+			this.BtnDil.Size = new System.Drawing.Size(37, 26);
 			this.BtnDil.TabIndex = 282;
 			this.BtnDil.Text = "√";
 			this.BtnDil.Click += new System.EventHandler(this.BtnDil_Click);

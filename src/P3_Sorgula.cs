@@ -710,7 +710,7 @@ namespace Bk_Mobile
             // 
             this.Barkod_Getir.Location = new System.Drawing.Point(216, 2);
             this.Barkod_Getir.Name = "Barkod_Getir";
-            this.Barkod_Getir.Size = new System.Drawing.Size(20, 21);
+            this.Barkod_Getir.Size = new System.Drawing.Size(20, 22);
             this.Barkod_Getir.TabIndex = 75;
             this.Barkod_Getir.Text = "...";
             this.Barkod_Getir.Click += new System.EventHandler(this.Barkod_Getir_Click);
@@ -922,7 +922,7 @@ namespace Bk_Mobile
             this.BtnDegistir.Enabled = false;
             this.BtnDegistir.Location = new System.Drawing.Point(2, 24);
             this.BtnDegistir.Name = "BtnDegistir";
-            this.BtnDegistir.Size = new System.Drawing.Size(70, 21);
+            this.BtnDegistir.Size = new System.Drawing.Size(70, 22);
             this.BtnDegistir.TabIndex = 129;
             this.BtnDegistir.Text = "Değiştir";
             this.BtnDegistir.Visible = false;

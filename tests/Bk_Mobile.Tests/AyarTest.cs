@@ -11,9 +11,6 @@ namespace Bk_Mobile.Tests
         static P2_Ayar Ac(out List<string> pencereler)
         {
             P2_Ayar ayar = null;
-            // Drains a quit message an earlier Application.Exit (GirisTest) may leave queued: it would
-            // end the warning's modal loop at once and leave this screen disabled.
-            Application.DoEvents();
             // The screen itself shows while its Load waits on the warning: leave it open, close the rest.
             Action<Form> cevap = f => { if (!(f is P2_Ayar)) f.Close(); };
             pencereler = Yardimci.Yanitla(() => ayar = Yardimci.Goster(new P2_Ayar()), cevap, cevap)

@@ -26,6 +26,9 @@ namespace Bk_Mobile.Tests
             Yardimci.Alan<Button>(uyari, "BtnKapat").PerformClick();
             Assert.Equal(Environment.MachineName, File.ReadAllText(serino).Trim());
             Assert.Empty(Application.OpenForms.Cast<Form>());
+            // Under Mono, Application.Exit leaves a quit message queued that would end the next
+            // test's first modal loop at once.
+            Application.DoEvents();
             Assert.Equal(5L, Yardimci.Deger("SELECT COUNT(*) FROM sqlite_master WHERE name IN ('AYAR','MESAJLAR','STOK','DETAY','ISLEMLER')"));
         }
     }
