@@ -578,14 +578,14 @@ namespace Bk_Mobile
 				cmd.Connection = cnn;
 
                 // The product total is summed over rows that share the value of the configured
-                // grouping field. BARKOD uses BarkodNo, and ALAN2 to ALAN6 use VT3 to VT7, which
-                // hold whatever values were last assigned to them.
+                // grouping field. BARKOD uses BarkodNo, and ALAN2 to ALAN6 use the product labels,
+                // which hold the looked-up values.
                 if (Global.GrpAlani == "BARKOD") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE BARKOD=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", BarkodNo); }
-                if (Global.GrpAlani == "ALAN2") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN2=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", VT3); }
-                if (Global.GrpAlani == "ALAN3") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN3=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", VT4); }
-                if (Global.GrpAlani == "ALAN4") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN4=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", VT5); }
-                if (Global.GrpAlani == "ALAN5") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN5=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", VT6); }
-                if (Global.GrpAlani == "ALAN6") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN6=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", VT7); }
+                if (Global.GrpAlani == "ALAN2") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN2=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", LblAlan2.Text); }
+                if (Global.GrpAlani == "ALAN3") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN3=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", LblAlan3.Text); }
+                if (Global.GrpAlani == "ALAN4") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN4=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", LblAlan4.Text); }
+                if (Global.GrpAlani == "ALAN5") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN5=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", LblAlan5.Text); }
+                if (Global.GrpAlani == "ALAN6") { cmd.CommandText = "SELECT SUM(MIKTAR) FROM TBL" + _IslemId + " WHERE ALAN6=@DEGER"; cmd.Parameters.AddWithValue("@DEGER", LblAlan6.Text); }
                 
                 rdr = cmd.ExecuteReader();
 				
@@ -689,7 +689,7 @@ namespace Bk_Mobile
 
 			Kayit_Edilsinmi = false;
 
-			if (Detay_Tablodami == true) Sorgula();
+			if (Detay_Tablodami == false) Sorgula();
 		}				
         private void Son_Kaydi_Getir()
         {
@@ -997,16 +997,17 @@ namespace Bk_Mobile
                             if (YeniSKAc == true || Global.UrSecTipi==true)
                             {
                                 Global.BarkodNo = BarkodNo;
+                                Global.Modu = 0;
                                 P15_StokKarti frm15 = new P15_StokKarti();                                
                                 if (frm15.ShowDialog() == DialogResult.OK)
                                 {
                                     Txt_Barkod.Text = Global.BarkodNo;
 
-                                    LblAlan2.Text = Global.F2;
-                                    LblAlan3.Text = Global.F3;
-                                    LblAlan4.Text = Global.F4;
-                                    LblAlan5.Text = Global.F5;
-                                    LblAlan6.Text = Global.F6;
+                                    LblAlan2.Text = Global.A2;
+                                    LblAlan3.Text = Global.A3;
+                                    LblAlan4.Text = Global.A4;
+                                    LblAlan5.Text = Global.A5;
+                                    LblAlan6.Text = Global.A6;
                                     
                                 }
                                 else
@@ -1127,9 +1128,10 @@ namespace Bk_Mobile
 		{
 			P12_IslemDetay frm12 = new P12_IslemDetay(_IslemId,_IslemAdi);
 			frm12.ShowDialog();
-			// Settings, SiraNo and the totals are read again after the detail form closes, so the
-			// screen reflects the table as it is now.
+			// Settings, SiraNo, the last-10 grid and the totals are read again after the detail
+			// form closes, so the screen reflects the table as it is now.
 			Islem_Ayarlari();
+			if (Detay_Tablodami == false) Sorgula();
 
 			if (Toplam_Goster == true) Genel_Toplami_Goster();
 
@@ -1330,7 +1332,7 @@ namespace Bk_Mobile
 						
                 // The row to update is found by the SIRA value shown in the grid, not by the grid
                 // row position.
-                Global.SiraNo = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
+                int Sira = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
 
                 Global.SQL_Komutu = "UPDATE " + Global.TabloAdi + " SET MIKTAR=@MIKTAR WHERE SIRA=@SIRA";
 				
@@ -1341,7 +1343,7 @@ namespace Bk_Mobile
 				cmd.Transaction = trn;
                 cmd.CommandText = Global.SQL_Komutu;
                 cmd.Parameters.AddWithValue("@MIKTAR", Global.Yeni_Miktar);
-                cmd.Parameters.AddWithValue("@SIRA", Global.SiraNo.ToString());
+                cmd.Parameters.AddWithValue("@SIRA", Sira.ToString());
 				
 				cmd.ExecuteNonQuery();
 				trn.Commit();	

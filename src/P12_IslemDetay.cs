@@ -553,6 +553,7 @@ namespace Bk_Mobile
 				Sort.Image = ımageList1.Images[0];
 				SortL.Text = "0";
 			}
+			Sorgula();
 		}
 
 		private void CbLimit_GotFocus(object sender, System.EventArgs e)

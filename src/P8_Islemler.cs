@@ -633,14 +633,14 @@ namespace Bk_Mobile
 
             IslemNo = grdListe[grdListe.CurrentCell.RowNumber, 0].ToString().Trim();
             IslemAdi = grdListe[grdListe.CurrentCell.RowNumber, 2].ToString().Trim();
-            // Column 5 is TOPLAM, which exists only when session totals are shown. The total is
-            // parsed with the current culture, the same culture that formatted it.
-            Global.Genel_Toplam = Convert.ToDouble(grdListe[grdListe.CurrentCell.RowNumber, 5].ToString().Trim());
+            // Column 5 is TOPLAM, which exists only when session totals are shown (ISLTOP 0). The
+            // total is parsed with the current culture, the same culture that formatted it.
+            if (Global.IT_Goster == 0) Global.Genel_Toplam = Convert.ToDouble(grdListe[grdListe.CurrentCell.RowNumber, 5].ToString().Trim());
 
             P12_IslemDetay F2 = new P12_IslemDetay(IslemNo, IslemAdi);
             F2.ShowDialog();
 
-            grdListe[grdListe.CurrentCell.RowNumber, 5] = Global.Genel_Toplam.ToString();
+            if (Global.IT_Goster == 0) grdListe[grdListe.CurrentCell.RowNumber, 5] = Global.Genel_Toplam.ToString();
         }
 
         /// <summary>
@@ -825,52 +825,52 @@ namespace Bk_Mobile
                     break;
 
                 case 36:
-                    Cikis_Satiri = P1 + ";" + P2 + ";" + P3 + ";" + P3 + ";" + P9;
+                    Cikis_Satiri = P2 + ";" + P3 + ";" + P4 + ";" + P4 + ";" + P10;
                     break;
 
                 case 37:
-                    Cikis_Satiri = IslemAdi.Trim() + ";" + P1 + ";" + P9;
+                    Cikis_Satiri = IslemAdi.Trim() + ";" + P2 + ";" + P10;
                     break;
 
                 case 38:
-                    Cikis_Satiri = P1 + ";" + P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P7 + ";" + P8 + ";" + P9;
+                    Cikis_Satiri = P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P7 + ";" + P8 + ";" + P9 + ";" + P10;
                     break;
 
                 case 39:
-                    Cikis_Satiri = P1 + ";" + P9 + ";" + P2;
+                    Cikis_Satiri = P2 + ";" + P10 + ";" + P3;
                     break;
 
                 case 40:
-                    Cikis_Satiri = "S;" + P1 + ";;;" + P9 + ";;;;;;;;;";
+                    Cikis_Satiri = "S;" + P2 + ";;;" + P10 + ";;;;;;;;;";
                     break;
 
                 case 41:
-                    // This expects at least two space-separated words in P1; a value with no space
-                    // makes words[1] throw.
-                    words = P1.Split(delimiter);
+                    // This expects at least two space-separated words in the barcode (P2); a value
+                    // with no space makes words[1] throw.
+                    words = P2.Split(delimiter);
                     ModelNo = words[0];
                     RenKodu = words[1];
                     Cikis_Satiri = ModelNo + " " + RenKodu;
                     break;
 
                 case 42:
-                    Cikis_Satiri = "1=" + P1.PadRight(15, ' ') + P9.PadLeft(10, ' ');
+                    Cikis_Satiri = "1=" + P2.PadRight(15, ' ') + P10.PadLeft(10, ' ');
                     break;
 
                 case 43:
-                    Cikis_Satiri = "S" + System.DateTime.Now.ToString("dd.MM.yyyy") + ",,," + P1 + "," + P9;
+                    Cikis_Satiri = "S" + System.DateTime.Now.ToString("dd.MM.yyyy") + ",,," + P2 + "," + P10;
                     break;
 
                 case 44:
-                    Cikis_Satiri = P1 + ";" + P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P7 + ";" + P8 + ";" + P9;
+                    Cikis_Satiri = P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P7 + ";" + P8 + ";" + P9 + ";" + P10;
                     break;
 
                 case 45:
-                    Cikis_Satiri = P1 + ";" + P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P9 + ";" + P7 + ";" + P8;
+                    Cikis_Satiri = P2 + ";" + P3 + ";" + P4 + ";" + P5 + ";" + P6 + ";" + P7 + ";" + P10 + ";" + P8 + ";" + P9;
                     break;
 
                 case 46:
-                    Cikis_Satiri = P1;
+                    Cikis_Satiri = P2;
                     break;
 
                 case 47:
@@ -878,33 +878,33 @@ namespace Bk_Mobile
                     break;
 
                 case 48:
-                    // Cuts P1 to exactly 17 characters, or pads it to 17, so the separator always
+                    // Cuts P2 to exactly 17 characters, or pads it to 17, so the separator always
                     // lands in the same column.
-                    if (P1.Length >= 17)
-                        P1 = P1.Substring(0, 17);
+                    if (P2.Length >= 17)
+                        P2 = P2.Substring(0, 17);
                     else
-                        P1 = P1.PadRight(17, ' ');
+                        P2 = P2.PadRight(17, ' ');
 
-                    Cikis_Satiri = P1 + ";" + P9;
+                    Cikis_Satiri = P2 + ";" + P10;
                     break;
 
                 case 49:
-                    Cikis_Satiri = P1 + ";" + P4 + ";" + P9;
+                    Cikis_Satiri = P2 + ";" + P5 + ";" + P10;
                     break;
 
                 case 50:
-                    Cikis_Satiri = '"' + P1 + '"' + "," + '"' + P9 + '"';
+                    Cikis_Satiri = '"' + P2 + '"' + "," + '"' + P10 + '"';
                     break;
 
                 case 51:
-                    // This expects a '#' in P1; without one, index 1 does not exist and the line
-                    // throws.
-                    Barkod = P1.Split('#')[0];
-                    Miktar = P1.Split('#')[1];
+                    // This expects a '#' in the barcode (P2); without one, index 1 does not exist and
+                    // the line throws.
+                    Barkod = P2.Split('#')[0];
+                    Miktar = P2.Split('#')[1];
                     Cikis_Satiri = Barkod + ";" + Miktar;
                     break;
                 case 52:
-                    Cikis_Satiri = P7.PadRight(10, ' ') + IslemAdi.PadRight(10, ' ') + P1.PadRight(20, ' ') + P9.PadRight(10, ' ') ;
+                    Cikis_Satiri = P8.PadRight(10, ' ') + IslemAdi.PadRight(10, ' ') + P2.PadRight(20, ' ') + P10.PadRight(10, ' ') ;
                     break;
 
                 case 53:
@@ -1046,13 +1046,13 @@ namespace Bk_Mobile
                     if (Global.Format == 24)
                         Output2.WriteLine(IslemAdi.Trim().PadRight(28, ' ') + Global.EvrakNo.PadLeft(5, ' '));
 
-                    if (Global.Format == 52)
+                    if (Global.Format == 54)
                         Output2.WriteLine("BARKOD NO;STOK KODU;BİRİM FİYAT;MİKTAR");
 
-                    if (Global.Format == 53)
+                    if (Global.Format == 55)
                         Output2.WriteLine("ODA NO;DEMİRBAŞ NO;DEMİRBAŞ ADI;ODA NO;TARİH;SAAT;MİKTAR");
 
-                    if (Global.Format == 54)
+                    if (Global.Format == 56)
                         Output2.WriteLine("STOK KODU;STOK ADI;MİKTARI;BARKOD NO");
                     if (Global.Format == 60)
                         Output2.WriteLine(IslemAdi.Trim() + "\r\n" + IslEkAlan1.Trim() + "\r\n" + IslEkAlan2.Trim());
@@ -1094,13 +1094,13 @@ namespace Bk_Mobile
                             if (Global.Format == 24)
                                 Output2.WriteLine(IslemAdi.Trim().PadRight(28, ' ') + Global.EvrakNo.PadLeft(5, ' '));
 
-                            if (Global.Format == 52)
+                            if (Global.Format == 54)
                                 Output2.WriteLine("BARKOD NO;STOK KODU;BİRİM FİYAT;MİKTAR");
 
-                            if (Global.Format == 53)
+                            if (Global.Format == 55)
                                 Output2.WriteLine("ODA NO;DEMİRBAŞ NO;DEMİRBAŞ ADI;ODA NO;TARİH;SAAT;MİKTAR");
 
-                            if (Global.Format == 54)
+                            if (Global.Format == 56)
                                 Output2.WriteLine("STOK KODU;STOK ADI;MİKTARI;BARKOD NO");
                             if (Global.Format == 60)
                                 Output2.WriteLine(IslemAdi.Trim() + "\r\n" + IslEkAlan1.Trim() + "\r\n" + IslEkAlan2.Trim());
