@@ -20,18 +20,11 @@ namespace Bk_Mobile.Tests
             Directory.CreateDirectory(Klasor);
         }
 
-        /// <summary>One AYAR row with every column, as P2 saves it; "KEY=VALUE" pairs change the defaults.</summary>
+        /// <summary>One AYAR row as P2 saves it, with this class's defaults; "KEY=VALUE" pairs change them.</summary>
         static void Ayar(string degisenler = "")
         {
-            var d = new Dictionary<string, string>();
-            foreach (string k in "SILTIPI FORMAT UZANTI DOSYASIRA GRUP ISLTOP FIYATGOR ISLEKALAN ZD ONEK SONEK ISLDETAY BARSONRA KUSURAT GRPALANI".Split(' ')) d[k] = "0";
-            for (int i = 1; i <= 14; i++) d["S" + i] = "0";
-            d["FORMAT"] = "1"; d["KONUM"] = Klasor; d["SIFRE"] = ""; d["SABMIKT"] = "1"; d["BARMIKT"] = "3"; d["CARPAN"] = "1";
-            d["BMIN"] = "1"; d["BMAX"] = "20"; d["MAXMIKT"] = "5"; d["S1"] = "1"; d["BARSONRA"] = "1";
-            foreach (string s in degisenler.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) d[s.Split('=')[0]] = s.Split('=')[1];
-            Yardimci.Sql("DELETE FROM AYAR");
-            Yardimci.Sql("INSERT INTO AYAR (" + string.Join(",", d.Keys) + ") VALUES (" + string.Join(",", d.Keys.Select((k, i) => "@p" + i)) + ")", d.Values.ToArray<object>());
-            Global.Kayitli_Sifre = d["SIFRE"];
+            var d = Yardimci.Ayar(("FORMAT=1 KONUM=" + Klasor + " BARMIKT=3 S1=1 BARSONRA=1 " + degisenler).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+            Global.Kayitli_Sifre = d["SIFRE"].ToString();
             Global.Kusurat = Convert.ToInt32(d["KUSURAT"]);
         }
 

@@ -12,19 +12,6 @@ namespace Bk_Mobile.Tests
     /// <summary>Stock count: P3_Sorgula and the screens it opens (P6, P7, P15, P16, P17).</summary>
     public class SayimTest
     {
-        /// <summary>One AYAR row with every column, as P2_Ayar saves it; "COLUMN=value" overrides.</summary>
-        static void Ayar(params string[] degisen)
-        {
-            var d = new Dictionary<string, object>();
-            foreach (string k in "SILTIPI FORMAT UZANTI DOSYASIRA GRUP ISLTOP FIYATGOR ISLEKALAN ZD ONEK SONEK ISLDETAY BARSONRA KUSURAT GRPALANI".Split(' ')) d[k] = "0";
-            d["KONUM"] = ""; d["SIFRE"] = ""; d["SABMIKT"] = "1"; d["BARMIKT"] = "0"; d["CARPAN"] = "1";
-            d["BMIN"] = "1"; d["BMAX"] = "20"; d["MAXMIKT"] = "5";
-            for (int i = 1; i <= 14; i++) d["S" + i] = "0";
-            foreach (string s in degisen) d[s.Split('=')[0]] = s.Split('=')[1];
-            Yardimci.Sql("DELETE FROM AYAR");
-            Yardimci.Sql("INSERT INTO AYAR (" + string.Join(",", d.Keys) + ") VALUES (" + string.Join(",", d.Keys.Select((k, i) => "@p" + i)) + ")", d.Values.ToArray());
-        }
-
         static void Stok(string barkod, string ad, string alan3, double stok, double sayim)
         {
             Yardimci.Sql("INSERT INTO STOK VALUES(@p0,@p1,@p2,'','','',@p3,@p4)", barkod, ad, alan3, stok, sayim);
@@ -66,7 +53,7 @@ namespace Bk_Mobile.Tests
         static void Hazirla(params string[] ayar)
         {
             Yardimci.YeniVeritabani();
-            Ayar(ayar);
+            Yardimci.Ayar(ayar);
         }
 
         static P3_Sorgula Ac() { return Yardimci.Goster(new P3_Sorgula()); }

@@ -58,6 +58,20 @@ namespace Bk_Mobile.Tests
             }
         }
 
+        /// <summary>One AYAR row with every column, as P2_Ayar saves it; "COLUMN=value" overrides.</summary>
+        public static Dictionary<string, object> Ayar(params string[] degisen)
+        {
+            var d = new Dictionary<string, object>();
+            foreach (string k in "SILTIPI FORMAT UZANTI DOSYASIRA GRUP ISLTOP FIYATGOR ISLEKALAN ZD ONEK SONEK ISLDETAY BARSONRA KUSURAT GRPALANI".Split(' ')) d[k] = "0";
+            d["KONUM"] = ""; d["SIFRE"] = ""; d["SABMIKT"] = "1"; d["BARMIKT"] = "0"; d["CARPAN"] = "1";
+            d["BMIN"] = "1"; d["BMAX"] = "20"; d["MAXMIKT"] = "5";
+            for (int i = 1; i <= 14; i++) d["S" + i] = "0";
+            foreach (string s in degisen) d[s.Split('=')[0]] = s.Split('=')[1];
+            Sql("DELETE FROM AYAR");
+            Sql("INSERT INTO AYAR (" + string.Join(",", d.Keys) + ") VALUES (" + string.Join(",", d.Keys.Select((k, i) => "@p" + i)) + ")", d.Values.ToArray());
+            return d;
+        }
+
         /// <summary>A private field of a form, usually one of its controls.</summary>
         public static T Alan<T>(object form, string ad)
         {
