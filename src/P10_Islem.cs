@@ -1582,7 +1582,7 @@ namespace Bk_Mobile
             // 
             this.Barkod_Getir.Location = new System.Drawing.Point(217, 1);
             this.Barkod_Getir.Name = "Barkod_Getir";
-            this.Barkod_Getir.Size = new System.Drawing.Size(20, 21);
+            this.Barkod_Getir.Size = new System.Drawing.Size(20, 22);
             this.Barkod_Getir.TabIndex = 90;
             this.Barkod_Getir.Text = "...";
             this.Barkod_Getir.Click += new System.EventHandler(this.Barkod_Getir_Click);
@@ -1886,7 +1886,7 @@ namespace Bk_Mobile
             this.BtnSil.ForeColor = System.Drawing.Color.Red;
             this.BtnSil.Location = new System.Drawing.Point(153, 246);
             this.BtnSil.Name = "BtnSil";
-            this.BtnSil.Size = new System.Drawing.Size(25, 22);
+            this.BtnSil.Size = new System.Drawing.Size(25, 26);
             this.BtnSil.TabIndex = 283;
             this.BtnSil.Text = "X";
             this.BtnSil.Visible = false;
@@ -1899,7 +1899,7 @@ namespace Bk_Mobile
             this.BtnDegistir.ForeColor = System.Drawing.Color.Blue;
             this.BtnDegistir.Location = new System.Drawing.Point(62, 246);
             this.BtnDegistir.Name = "BtnDegistir";
-            this.BtnDegistir.Size = new System.Drawing.Size(25, 22);
+            this.BtnDegistir.Size = new System.Drawing.Size(25, 26);
             this.BtnDegistir.TabIndex = 284;
             this.BtnDegistir.Text = "D";
             this.BtnDegistir.Visible = false;
