@@ -18,12 +18,10 @@ namespace Bk_Mobile.Tests
             return ayar;
         }
 
-        static T A<T>(P2_Ayar ayar, string ad) { return Yardimci.Alan<T>(ayar, ad); }
-
         // A click, as the user gives it (Mono raises CheckStateChanged on a click, not on Checked).
-        static void Tikla(P2_Ayar ayar, params string[] adlar)
+        static void KutuTikla(P2_Ayar ayar, params string[] adlar)
         {
-            foreach (string ad in adlar) Yardimci.Cagir(A<CheckBox>(ayar, ad), "OnClick", EventArgs.Empty);
+            foreach (string ad in adlar) Yardimci.Cagir(Yardimci.Alan<CheckBox>(ayar, ad), "OnClick", EventArgs.Empty);
         }
 
         static string Ayar(string alanlar)
@@ -41,34 +39,34 @@ namespace Bk_Mobile.Tests
             // No AYAR row: the warning takes its own texts (MNO 41/42), not the button captions.
             Assert.Equal(new[] { "P5_Uyari|Uyarı|Ayarlar Kaydedilmemiş! Ayarları Kaydediniz." }, pencereler);
 
-            var tab = A<TabControl>(ayar, "tabControl1");
-            A<ComboBox>(ayar, "Cmb_Siltip").SelectedIndex = 1;
-            A<ComboBox>(ayar, "Cmb_Format").SelectedIndex = 5;
-            A<ComboBox>(ayar, "Cmb_Uzanti").SelectedIndex = 1;
-            A<ComboBox>(ayar, "Cmb_DosyaSirasi").SelectedIndex = 3;
-            A<ComboBox>(ayar, "Cmb_Grup").SelectedIndex = 1;
-            A<ComboBox>(ayar, "Cmb_Isl_Top").SelectedIndex = 1;
-            A<TextBox>(ayar, "Txt_Konum").Text = "\\Temp\\";
-            A<TextBox>(ayar, "Txt_Sifre").Text = "1234";
+            var tab = Yardimci.Alan<TabControl>(ayar, "tabControl1");
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Siltip").SelectedIndex = 1;
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Format").SelectedIndex = 5;
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Uzanti").SelectedIndex = 1;
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_DosyaSirasi").SelectedIndex = 3;
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Grup").SelectedIndex = 1;
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Isl_Top").SelectedIndex = 1;
+            Yardimci.Alan<TextBox>(ayar, "Txt_Konum").Text = "\\Temp\\";
+            Yardimci.Alan<TextBox>(ayar, "Txt_Sifre").Text = "1234";
             tab.SelectedIndex = 1;
-            Tikla(ayar, "CbEkAlan", "Cb10", "Cb11", "Cb12", "Cb15", "Cb16", "Cb17", "Cb18", "Cb19", "cBDosyaZD", "CbDetayGoster");
+            KutuTikla(ayar, "CbEkAlan", "Cb10", "Cb11", "Cb12", "Cb15", "Cb16", "Cb17", "Cb18", "Cb19", "cBDosyaZD", "CbDetayGoster");
             tab.SelectedIndex = 2;
-            A<TextBox>(ayar, "TxtMin").Text = "8";
-            A<TextBox>(ayar, "TxtMax").Text = "13";
-            A<TextBox>(ayar, "TxtMaxMikt").Text = "4";
-            A<TextBox>(ayar, "TxtBaslangic").Text = "1";
-            A<TextBox>(ayar, "TxtBitis").Text = "2";
-            A<TextBox>(ayar, "Txt_SabMik").Text = "3";
-            Tikla(ayar, "Cb20");
-            A<TextBox>(ayar, "TxtBarMikt").Text = "5";
-            A<TextBox>(ayar, "TxtCarpan").Text = "1000";
+            Yardimci.Alan<TextBox>(ayar, "TxtMin").Text = "8";
+            Yardimci.Alan<TextBox>(ayar, "TxtMax").Text = "13";
+            Yardimci.Alan<TextBox>(ayar, "TxtMaxMikt").Text = "4";
+            Yardimci.Alan<TextBox>(ayar, "TxtBaslangic").Text = "1";
+            Yardimci.Alan<TextBox>(ayar, "TxtBitis").Text = "2";
+            Yardimci.Alan<TextBox>(ayar, "Txt_SabMik").Text = "3";
+            KutuTikla(ayar, "Cb20");
+            Yardimci.Alan<TextBox>(ayar, "TxtBarMikt").Text = "5";
+            Yardimci.Alan<TextBox>(ayar, "TxtCarpan").Text = "1000";
             tab.SelectedIndex = 3;
-            Tikla(ayar, "Cb22", "CbFiyatGor", "CbBarSonra", "Cb23", "Cb24");
-            A<NumericUpDown>(ayar, "KusDegeri").Value = 2;
-            A<ComboBox>(ayar, "CbGrpAlani").SelectedIndex = 3;
-            A<Button>(ayar, "Btn_Sor").PerformClick();
-            Assert.Equal("3", A<Label>(ayar, "Lbl_Kay_Sayisi").Text);
-            A<Button>(ayar, "Btn_Kaydet").PerformClick();
+            KutuTikla(ayar, "Cb22", "CbFiyatGor", "CbBarSonra", "Cb23", "Cb24");
+            Yardimci.Alan<NumericUpDown>(ayar, "KusDegeri").Value = 2;
+            Yardimci.Alan<ComboBox>(ayar, "CbGrpAlani").SelectedIndex = 3;
+            Yardimci.Alan<Button>(ayar, "Btn_Sor").PerformClick();
+            Assert.Equal("3", Yardimci.Alan<Label>(ayar, "Lbl_Kay_Sayisi").Text);
+            Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
             Assert.False(ayar.Visible);
 
             Assert.Equal(1L, Yardimci.Deger("SELECT COUNT(*) FROM AYAR"));
@@ -78,25 +76,25 @@ namespace Bk_Mobile.Tests
 
             ayar = Ac(out pencereler);
             Assert.Empty(pencereler);
-            Assert.Equal("İşlemi Sil", A<ComboBox>(ayar, "Cmb_Siltip").Text);
-            Assert.Equal("ETA-DOS", A<ComboBox>(ayar, "Cmb_Format").Text);
-            Assert.Equal("CSV", A<ComboBox>(ayar, "Cmb_Uzanti").Text);
-            Assert.Equal("ALAN3", A<ComboBox>(ayar, "Cmb_DosyaSirasi").Text);
-            Assert.Equal("Satır Satır", A<ComboBox>(ayar, "Cmb_Grup").Text);
-            Assert.Equal("Gösterme", A<ComboBox>(ayar, "Cmb_Isl_Top").Text);
-            Assert.Equal("ALAN4", A<ComboBox>(ayar, "CbGrpAlani").Text);
-            Assert.Equal(2m, A<NumericUpDown>(ayar, "KusDegeri").Value);
+            Assert.Equal("İşlemi Sil", Yardimci.Alan<ComboBox>(ayar, "Cmb_Siltip").Text);
+            Assert.Equal("ETA-DOS", Yardimci.Alan<ComboBox>(ayar, "Cmb_Format").Text);
+            Assert.Equal("CSV", Yardimci.Alan<ComboBox>(ayar, "Cmb_Uzanti").Text);
+            Assert.Equal("ALAN3", Yardimci.Alan<ComboBox>(ayar, "Cmb_DosyaSirasi").Text);
+            Assert.Equal("Satır Satır", Yardimci.Alan<ComboBox>(ayar, "Cmb_Grup").Text);
+            Assert.Equal("Gösterme", Yardimci.Alan<ComboBox>(ayar, "Cmb_Isl_Top").Text);
+            Assert.Equal("ALAN4", Yardimci.Alan<ComboBox>(ayar, "CbGrpAlani").Text);
+            Assert.Equal(2m, Yardimci.Alan<NumericUpDown>(ayar, "KusDegeri").Value);
             Assert.Equal("8 13 4 1 2 3 5 1000 \\Temp\\ 1234", string.Join(" ", new[] { "TxtMin", "TxtMax", "TxtMaxMikt", "TxtBaslangic", "TxtBitis", "Txt_SabMik", "TxtBarMikt", "TxtCarpan", "Txt_Konum", "Txt_Sifre" }
-                .Select(ad => A<TextBox>(ayar, ad).Text)));
+                .Select(ad => Yardimci.Alan<TextBox>(ayar, ad).Text)));
             foreach (string ad in new[] { "CbEkAlan", "Cb10", "Cb11", "Cb12", "Cb15", "Cb16", "Cb17", "Cb18", "Cb19", "cBDosyaZD", "CbDetayGoster", "Cb20", "Cb22", "CbFiyatGor", "CbBarSonra", "Cb23", "Cb24" })
-                Assert.True(A<CheckBox>(ayar, ad).Checked, ad);
-            Assert.False(A<CheckBox>(ayar, "Cb13").Checked);
-            Assert.False(A<CheckBox>(ayar, "Cb21").Checked);
+                Assert.True(Yardimci.Alan<CheckBox>(ayar, ad).Checked, ad);
+            Assert.False(Yardimci.Alan<CheckBox>(ayar, "Cb13").Checked);
+            Assert.False(Yardimci.Alan<CheckBox>(ayar, "Cb21").Checked);
 
             // A second save replaces the row; turning off S1 clears the switches that hang on it.
-            A<ComboBox>(ayar, "Cmb_Siltip").SelectedIndex = 0;
-            Tikla(ayar, "Cb10");
-            A<Button>(ayar, "Btn_Kaydet").PerformClick();
+            Yardimci.Alan<ComboBox>(ayar, "Cmb_Siltip").SelectedIndex = 0;
+            KutuTikla(ayar, "Cb10");
+            Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
             Assert.Equal(1L, Yardimci.Deger("SELECT COUNT(*) FROM AYAR"));
             Assert.Equal("0,0,0,0", Ayar("SILTIPI,S1,S2,S12"));
         }
@@ -111,18 +109,18 @@ namespace Bk_Mobile.Tests
             Global.M39 = (string)Yardimci.Deger("SELECT MESAJ FROM MESAJLAR WHERE PNO='1' AND MNO=39");
             List<string> pencereler;
             P2_Ayar ayar = Ac(out pencereler);
-            TextBox sabMik = A<TextBox>(ayar, "Txt_SabMik");
-            A<TabControl>(ayar, "tabControl1").SelectedIndex = 2;
+            TextBox sabMik = Yardimci.Alan<TextBox>(ayar, "Txt_SabMik");
+            Yardimci.Alan<TabControl>(ayar, "tabControl1").SelectedIndex = 2;
             sabMik.Text = "";
 
-            pencereler = Yardimci.Yanitla(() => A<Button>(ayar, "Btn_Kaydet").PerformClick());
+            pencereler = Yardimci.Yanitla(() => Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick());
             Assert.Single(pencereler);
             Assert.EndsWith("|Uyarı|Sabit Miktar Boş Olamaz!", pencereler[0]);
             Assert.Equal("1", sabMik.Text);
             Assert.True(ayar.Visible);
             Assert.Equal(0L, Yardimci.Deger("SELECT COUNT(*) FROM AYAR"));
 
-            A<Button>(ayar, "Btn_Kaydet").PerformClick();
+            Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
             Assert.Equal("1", Yardimci.Deger("SELECT SABMIKT FROM AYAR"));
         }
     }

@@ -49,11 +49,6 @@ namespace Bk_Mobile.Tests
             return Yardimci.Alan<DataGrid>(f, grid)[satir, sutun].ToString();
         }
 
-        static void Tikla(Form f, string dugme)
-        {
-            Yardimci.Alan<Button>(f, dugme).PerformClick();
-        }
-
         /// <summary>Scans a code into P10 (Enter in the barcode box), answering the windows it opens.</summary>
         static List<string> Okut(P10_Islem f, string barkod, params Action<Form>[] cevaplar)
         {
@@ -106,7 +101,7 @@ namespace Bk_Mobile.Tests
             Ayar("ISLEKALAN=1");
             P8_Islemler p8 = Yardimci.Goster(new P8_Islemler());
             Action<Form> yeni = f => { Yardimci.Alan<TextBox>(f, "TxtEkAlan1").Text = "Raf A"; Yaz("Txt_IslemAdi", " Depo ", "Btn_Kaydet")(f); };
-            var pencereler = Yardimci.Yanitla(() => Tikla(p8, "Btn_Yeni"), yeni);
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Yeni"), yeni);
             Assert.StartsWith("P9_IslemKarti|Yeni İşlem|", pencereler.Single());
             Assert.Equal("1|Depo|Raf A|", Yardimci.Deger("SELECT ISLEMNO||'|'||ISLEMADI||'|'||EKALAN1||'|'||EKALAN2 FROM ISLEMLER"));
             Assert.Equal(0L, Yardimci.Deger("SELECT COUNT(*) FROM TBL1"));
@@ -114,7 +109,7 @@ namespace Bk_Mobile.Tests
 
             foreach (string ad in new[] { "  ", "Depo" })
             {
-                pencereler = Yardimci.Yanitla(() => Tikla(p8, "Btn_Yeni"), f => { Yaz("Txt_IslemAdi", ad, "Btn_Kaydet")(f); f.Close(); });
+                pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Yeni"), f => { Yaz("Txt_IslemAdi", ad, "Btn_Kaydet")(f); f.Close(); });
                 Assert.Equal(ad == "Depo" ? "P5_Uyari|Kaydet|İşlem Adı Boş ya da Kayıtlı!" : "P5_Uyari|İşlem Adı Boş ya da Kayıtlı!|İşlem Adı Boş Olamaz!", pencereler[1]);
             }
             Assert.Equal(1L, Yardimci.Deger("SELECT COUNT(*) FROM ISLEMLER"));
@@ -129,7 +124,7 @@ namespace Bk_Mobile.Tests
             Stok("111", "Elma", "E1");
             P8_Islemler p8 = Yardimci.Goster(new P8_Islemler());
             string liste = null, toplam = null;
-            var pencereler = Yardimci.Yanitla(() => Tikla(p8, "Btn_Sec"), f =>
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Sec"), f =>
             {
                 Okut((P10_Islem)f, "111");
                 liste = Hucre(f, "dataGrid1", 0, 1) + "|" + Hucre(f, "dataGrid1", 0, 2) + "|" + Hucre(f, "dataGrid1", 0, 4);
@@ -203,7 +198,7 @@ namespace Bk_Mobile.Tests
             Stok("111", "Elma");
             P10_Islem f = P10Ac();
             Assert.Equal("P5_Uyari|Uyarı|Ek Alan 1\nBoş ya da Hatalı!", Okut(f, "111").Single());
-            var pencereler = Yardimci.Yanitla(() => Tikla(f, "Btn_EkAlan"), Yaz("EkAlan1", "Raf A", "Btn_Kaydet"));
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(f, "Btn_EkAlan"), Yaz("EkAlan1", "Raf A", "Btn_Kaydet"));
             Assert.StartsWith("P11_EkAlan|Ek Alanlar|", pencereler.Single());
             Assert.Empty(Okut(f, "111"));
             Assert.Equal("P5_Uyari|Uyarı|Bu Barkod Zaten Okutuldu!", Okut(f, "111").Single());
@@ -238,7 +233,7 @@ namespace Bk_Mobile.Tests
             DataGrid grid = Yardimci.Alan<DataGrid>(f, "dataGrid1");
             grid.CurrentCell = new DataGridCell(2, 1);
             Yardimci.Cagir(f, "dataGrid1_Click", grid, EventArgs.Empty);
-            var pencereler = Yardimci.Yanitla(() => Tikla(f, "BtnDegistir"), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yaz("Txt_Miktar", "4", "Btn_Tamam"));
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(f, "BtnDegistir"), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yaz("Txt_Miktar", "4", "Btn_Tamam"));
             Assert.Equal(new[] { "P13_SifreSor", "P14_MiktarSor" }, pencereler.Select(p => p.Split('|')[0]));
             Assert.Equal(4.0, Yardimci.Deger("SELECT MIKTAR FROM TBL1 WHERE SIRA=1"));
             grid.CurrentCell = new DataGridCell(0, 1); // Mono's DataGrid sticks when its rows are reloaded under a later current row
@@ -248,9 +243,9 @@ namespace Bk_Mobile.Tests
 
             grid.CurrentCell = new DataGridCell(1, 1);
             Yardimci.Cagir(f, "dataGrid1_DoubleClick", grid, EventArgs.Empty);
-            Assert.Equal("P5_Uyari|Kontrol Ediniz!|Boş ya da Hatalı!", Yardimci.Yanitla(() => Tikla(f, "BtnSil"), Yaz("Txt_Sifre", "1", "Btn_Tamam"))[1]);
+            Assert.Equal("P5_Uyari|Kontrol Ediniz!|Boş ya da Hatalı!", Yardimci.Yanitla(() => Yardimci.Tikla(f, "BtnSil"), Yaz("Txt_Sifre", "1", "Btn_Tamam"))[1]);
             Yardimci.Cagir(f, "dataGrid1_Click", grid, EventArgs.Empty);
-            Yardimci.Yanitla(() => Tikla(f, "BtnSil"), Yaz("Txt_Sifre", "12", "Btn_Tamam"));
+            Yardimci.Yanitla(() => Yardimci.Tikla(f, "BtnSil"), Yaz("Txt_Sifre", "12", "Btn_Tamam"));
             Assert.Equal("1,2,4", Yardimci.Deger("SELECT group_concat(SIRA) FROM (SELECT SIRA FROM TBL1 ORDER BY SIRA)"));
             Assert.Equal("4|2|1", Hucre(f, "dataGrid1", 0, 1) + "|" + Hucre(f, "dataGrid1", 1, 1) + "|" + Hucre(f, "dataGrid1", 2, 1));
             f.Close();
@@ -263,12 +258,12 @@ namespace Bk_Mobile.Tests
             Islem(1, "Sayim");
             for (int i = 1; i <= 12; i++) Satir(1, i, "111", "Elma", 1);
             P10_Islem f = P10Ac();
-            var pencereler = Yardimci.Yanitla(() => Tikla(f, "Btn_Detay"), p12 =>
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(f, "Btn_Detay"), p12 =>
             {
                 DataGrid g = Yardimci.Alan<DataGrid>(p12, "dataGrid1");
                 g.CurrentCell = new DataGridCell(0, 1);
                 Yardimci.Cagir(p12, "dataGrid1_DoubleClick", g, EventArgs.Empty);
-                Tikla(p12, "Btn_Sil");
+                Yardimci.Tikla(p12, "Btn_Sil");
                 p12.Close();
             }, Yardimci.Sonuc(DialogResult.Yes));
             Assert.Equal("P12_IslemDetay|Sayim", pencereler[0].Substring(0, 20));
@@ -288,7 +283,7 @@ namespace Bk_Mobile.Tests
             Satir(1, 3, "333", "Elma", 3);
             P8_Islemler p8 = Yardimci.Goster(new P8_Islemler());
             var gorulen = new List<string>();
-            var pencereler = Yardimci.Yanitla(() => Tikla(p8, "Btn_Detay"), f =>
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Detay"), f =>
             {
                 DataGrid g = Yardimci.Alan<DataGrid>(f, "dataGrid1");
                 Func<string> liste = () => string.Join(",", Enumerable.Range(0, Global.IKS).Select(i => g[i, 1].ToString())) + "|" + Yardimci.Alan<Label>(f, "LblGT").Text;
@@ -300,10 +295,10 @@ namespace Bk_Mobile.Tests
                 gorulen.Add(liste());
                 g.CurrentCell = new DataGridCell(0, 1);
                 Yardimci.Cagir(f, "dataGrid1_Click", g, EventArgs.Empty);
-                Tikla(f, "Btn_Degistir");
+                Yardimci.Tikla(f, "Btn_Degistir");
                 g.CurrentCell = new DataGridCell(1, 1);
                 Yardimci.Cagir(f, "dataGrid1_DoubleClick", g, EventArgs.Empty);
-                Tikla(f, "Btn_Sil");
+                Yardimci.Tikla(f, "Btn_Sil");
                 gorulen.Add(liste());
                 f.Close();
             }, Yaz("Txt_Miktar", "5", "Btn_Tamam"), Yardimci.Sonuc(DialogResult.Yes));
@@ -322,11 +317,11 @@ namespace Bk_Mobile.Tests
             Satir(1, 1, "111", "Elma", 1);
             Satir(2, 1, "111", "Elma", 1);
             P8_Islemler p8 = Yardimci.Goster(new P8_Islemler());
-            Assert.Equal("P5_Uyari|Uyarı|Boşalt : İşaretli işlem yok!", Yardimci.Yanitla(() => Tikla(p8, "Btn_Sil"), Yardimci.Sonuc(DialogResult.Yes))[1]);
+            Assert.Equal("P5_Uyari|Uyarı|Boşalt : İşaretli işlem yok!", Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Sil"), Yardimci.Sonuc(DialogResult.Yes))[1]);
             DataGrid g = Yardimci.Alan<DataGrid>(p8, "grdListe");
             g.CurrentCell = new DataGridCell(1, 2);
             Yardimci.Cagir(p8, "grdListe_Click", g, EventArgs.Empty);
-            Assert.Contains("|Uyarı|İşaretli işlemlerin kayıtları silinsin mi?", Yardimci.Yanitla(() => Tikla(p8, "Btn_Sil"), Yardimci.Sonuc(DialogResult.Yes)).Single());
+            Assert.Contains("|Uyarı|İşaretli işlemlerin kayıtları silinsin mi?", Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Sil"), Yardimci.Sonuc(DialogResult.Yes)).Single());
             Assert.Equal("0|1|2", Yardimci.Deger("SELECT (SELECT COUNT(*) FROM TBL1)||'|'||(SELECT COUNT(*) FROM TBL2)||'|'||(SELECT COUNT(*) FROM ISLEMLER)"));
             p8.Close();
 
@@ -334,8 +329,8 @@ namespace Bk_Mobile.Tests
             p8 = Yardimci.Goster(new P8_Islemler());
             g = Yardimci.Alan<DataGrid>(p8, "grdListe");
             Yardimci.Cagir(p8, "grdListe_Click", g, EventArgs.Empty);
-            Assert.Equal("P5_Uyari|Uyarı|Şifre Hatalı!", Yardimci.Yanitla(() => Tikla(p8, "Btn_Sil"), Yaz("Txt_Sifre", "1", "Btn_Tamam"))[1]);
-            var pencereler = Yardimci.Yanitla(() => Tikla(p8, "Btn_Sil"), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yardimci.Sonuc(DialogResult.Yes));
+            Assert.Equal("P5_Uyari|Uyarı|Şifre Hatalı!", Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Sil"), Yaz("Txt_Sifre", "1", "Btn_Tamam"))[1]);
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Sil"), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yardimci.Sonuc(DialogResult.Yes));
             Assert.Equal(2, pencereler.Count);
             Assert.Equal("A|0", Yardimci.Deger("SELECT group_concat(ISLEMADI)||'|'||(SELECT COUNT(*) FROM sqlite_master WHERE name='TBL2') FROM ISLEMLER"));
             Assert.Equal("Sil", Yardimci.Alan<Button>(p8, "Btn_Sil").Text);
@@ -348,7 +343,7 @@ namespace Bk_Mobile.Tests
             CheckBox hepsi = Yardimci.Alan<CheckBox>(p8, "Cb1");
             hepsi.Checked = true;
             Yardimci.Cagir(p8, "checkBox1_Click", hepsi, EventArgs.Empty);
-            return Yardimci.Yanitla(() => Tikla(p8, "Btn_Dosyala"), Yardimci.Sonuc(DialogResult.Yes));
+            return Yardimci.Yanitla(() => Yardimci.Tikla(p8, "Btn_Dosyala"), Yardimci.Sonuc(DialogResult.Yes));
         }
 
         [Fact]

@@ -26,10 +26,6 @@ namespace Bk_Mobile.Tests
 
         static string StokSatirlari() { return Satirlar("SELECT BARKOD||'|'||ALAN2||'|'||ALAN3||'|'||STOK_MIKTARI||'|'||SAYIM_MIKTARI AS s FROM STOK ORDER BY BARKOD"); }
 
-        static T Al<T>(object f, string ad) { return Yardimci.Alan<T>(f, ad); }
-
-        static void Tikla(object f, string ad) { Al<Button>(f, ad).PerformClick(); }
-
         static string Klasor()
         {
             string k = Path.Combine(Path.GetTempPath(), "sayim" + Guid.NewGuid().ToString("N"));
@@ -45,7 +41,7 @@ namespace Bk_Mobile.Tests
 
         static Action<Form> Yaz(string kutu, string metin, string dugme)
         {
-            return Is(f => { Al<TextBox>(f, kutu).Text = metin; Tikla(f, dugme); });
+            return Is(f => { Yardimci.Alan<TextBox>(f, kutu).Text = metin; Yardimci.Tikla(f, dugme); });
         }
 
         static Action<Form> Evet { get { return Yardimci.Sonuc(DialogResult.Yes); } }
@@ -62,7 +58,7 @@ namespace Bk_Mobile.Tests
 
         static List<string> Okut(P3_Sorgula p3, string kod, params Action<Form>[] cevaplar)
         {
-            Al<TextBox>(p3, "TxtBarkod").Text = kod;
+            Yardimci.Alan<TextBox>(p3, "TxtBarkod").Text = kod;
             return Yardimci.Yanitla(() => Yardimci.Cagir(p3, "txtBarkod_KeyPress", p3, new KeyPressEventArgs((char)13)), cevaplar);
         }
 
@@ -74,14 +70,14 @@ namespace Bk_Mobile.Tests
             P3_Sorgula p3 = Ac();
             Assert.Empty(Okut(p3, "XX12345Y"));
             Assert.Equal("1:12345:2.0", Detay());
-            Assert.Equal("12345|Elma|KG", Al<TextBox>(p3, "TxtBarkod").Text + "|" + Al<Label>(p3, "LblAlan2").Text + "|" + Al<Label>(p3, "LblAlan3").Text);
-            Assert.Equal("10/2", Al<Label>(p3, "LblStMiktar").Text + "/" + Al<Label>(p3, "LblSayMiktar").Text);
+            Assert.Equal("12345|Elma|KG", Yardimci.Alan<TextBox>(p3, "TxtBarkod").Text + "|" + Yardimci.Alan<Label>(p3, "LblAlan2").Text + "|" + Yardimci.Alan<Label>(p3, "LblAlan3").Text);
+            Assert.Equal("10/2", Yardimci.Alan<Label>(p3, "LblStMiktar").Text + "/" + Yardimci.Alan<Label>(p3, "LblSayMiktar").Text);
 
             Assert.Equal("P5_Uyari|Uyarı|Barkod Uzunluğu\n4 - 12\nKarakter Olmalı!", Okut(p3, "123").Single());
 
-            Al<CheckBox>(p3, "Cb1").Checked = true;
+            Yardimci.Alan<CheckBox>(p3, "Cb1").Checked = true;
             Yardimci.Cagir(p3, "Cb1_Click", p3, EventArgs.Empty);
-            TextBox miktar = Al<TextBox>(p3, "Txt_Miktar");
+            TextBox miktar = Yardimci.Alan<TextBox>(p3, "Txt_Miktar");
             Assert.True(miktar.Enabled);
             Assert.Empty(Okut(p3, "XX12345Y"));
             Assert.Equal("1:12345:2.0", Detay());
@@ -89,7 +85,7 @@ namespace Bk_Mobile.Tests
             Yardimci.Cagir(p3, "Txt_Miktar_KeyPress", miktar, new KeyPressEventArgs((char)13));
             Assert.Equal("1:12345:2.0 2:12345:3.0", Detay());
             Assert.Equal(5.0, Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK"));
-            Assert.Equal("5", Al<Label>(p3, "LblSayMiktar").Text);
+            Assert.Equal("5", Yardimci.Alan<Label>(p3, "LblSayMiktar").Text);
 
             Assert.Equal("P5_Uyari|Uyarı|Barkod Bulunamadı!", Okut(p3, "XX99999Y").Single());
             Assert.Equal(2L, Yardimci.Deger("SELECT COUNT(*) FROM DETAY"));
@@ -104,14 +100,14 @@ namespace Bk_Mobile.Tests
             string kart = "";
             var pencereler = Okut(p3, "555", Is(f =>
             {
-                kart = Al<Button>(f, "BtnKaydet").Text + "|" + Al<TextBox>(f, "TxBarkod").Text + "|" + Al<TextBox>(f, "TxStMik").Enabled;
-                Al<TextBox>(f, "TxAlan2").Text = "Armut";
-                Tikla(f, "BtnKaydet");
+                kart = Yardimci.Alan<Button>(f, "BtnKaydet").Text + "|" + Yardimci.Alan<TextBox>(f, "TxBarkod").Text + "|" + Yardimci.Alan<TextBox>(f, "TxStMik").Enabled;
+                Yardimci.Alan<TextBox>(f, "TxAlan2").Text = "Armut";
+                Yardimci.Tikla(f, "BtnKaydet");
             }));
             Assert.StartsWith("P15_StokKarti|Stok Kartı|", pencereler.Single());
             Assert.Equal("Kaydet|555|True", kart);
             Assert.Equal("555|Armut||0.0|1.0", StokSatirlari());
-            Assert.Equal("Armut", Al<Label>(p3, "LblAlan2").Text);
+            Assert.Equal("Armut", Yardimci.Alan<Label>(p3, "LblAlan2").Text);
             // The card was saved with blank quantities: the next scan of it still counts.
             Assert.Empty(Okut(p3, "555"));
             Assert.Equal("1:555:1.0 2:555:1.0", Detay());
@@ -135,23 +131,23 @@ namespace Bk_Mobile.Tests
             Hazirla("FIYATGOR=1", "S14=1");
             Stok("12345", "Elma", "KG", 10, 0);
             P3_Sorgula p3 = Ac();
-            Assert.False(Al<CheckBox>(p3, "Cb1").Visible || Al<TextBox>(p3, "Txt_Miktar").Visible || Al<Button>(p3, "BtnDetay").Visible || Al<Button>(p3, "BtnDosyala").Visible);
-            Button degistir = Al<Button>(p3, "BtnDegistir");
+            Assert.False(Yardimci.Alan<CheckBox>(p3, "Cb1").Visible || Yardimci.Alan<TextBox>(p3, "Txt_Miktar").Visible || Yardimci.Alan<Button>(p3, "BtnDetay").Visible || Yardimci.Alan<Button>(p3, "BtnDosyala").Visible);
+            Button degistir = Yardimci.Alan<Button>(p3, "BtnDegistir");
             Assert.True(degistir.Visible && !degistir.Enabled);
             Assert.Empty(Okut(p3, "12345"));
-            Assert.Equal("Elma", Al<Label>(p3, "LblAlan2").Text);
+            Assert.Equal("Elma", Yardimci.Alan<Label>(p3, "LblAlan2").Text);
             Assert.Equal("", Detay());
             Assert.True(degistir.Enabled);
             string kart = "";
             Yardimci.Yanitla(() => degistir.PerformClick(), Is(f =>
             {
-                kart = Al<Button>(f, "BtnKaydet").Text + "|" + Al<TextBox>(f, "TxAlan2").Text + "|" + Al<TextBox>(f, "TxBarkod").Enabled + "|" + Al<TextBox>(f, "TxStMik").Enabled;
-                Al<TextBox>(f, "TxAlan2").Text = "Yeşil Elma";
-                Tikla(f, "BtnKaydet");
+                kart = Yardimci.Alan<Button>(f, "BtnKaydet").Text + "|" + Yardimci.Alan<TextBox>(f, "TxAlan2").Text + "|" + Yardimci.Alan<TextBox>(f, "TxBarkod").Enabled + "|" + Yardimci.Alan<TextBox>(f, "TxStMik").Enabled;
+                Yardimci.Alan<TextBox>(f, "TxAlan2").Text = "Yeşil Elma";
+                Yardimci.Tikla(f, "BtnKaydet");
             }));
             Assert.Equal("Güncelle|Elma|False|False", kart);
             Assert.Equal("12345|Yeşil Elma|KG|10.0|0.0", StokSatirlari());
-            Assert.Equal("Yeşil Elma", Al<Label>(p3, "LblAlan2").Text);
+            Assert.Equal("Yeşil Elma", Yardimci.Alan<Label>(p3, "LblAlan2").Text);
         }
 
         [Fact]
@@ -162,7 +158,7 @@ namespace Bk_Mobile.Tests
             Stok("12345", "Elma", "KG", 10, 2);
             Stok("678", "Şeker", "", 3.5, 0);
             P3_Sorgula p3 = Ac();
-            var pencereler = Yardimci.Yanitla(() => Tikla(p3, "BtnDosyala"), Evet);
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p3, "BtnDosyala"), Evet);
             Assert.Contains("|Uyarı|Stok Dosyası Oluşturulsun mu?", pencereler[0]);
             Assert.Equal("P5_Uyari|Bilgi|Stok Dosyası Oluşturuldu.", pencereler[1]);
             Assert.Equal(new[] { "12345;Elma;KG;;;;10;2", "678;Şeker;;;;;3.5;0" },
@@ -181,16 +177,16 @@ namespace Bk_Mobile.Tests
             Global.M7 = "Uyarı"; Global.M22 = "Şifre Hatalı!";
             P3_Sorgula p3 = Ac();
             var gorulen = new List<string>();
-            var pencereler = Yardimci.Yanitla(() => Tikla(p3, "BtnDetay"), Is(f =>
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p3, "BtnDetay"), Is(f =>
             {
-                DataGrid grid = Al<DataGrid>(f, "dataGrid1");
+                DataGrid grid = Yardimci.Alan<DataGrid>(f, "dataGrid1");
                 DataTable dt = (DataTable)grid.DataSource;
                 Action<int, int, string> ara = (tip, limit, metin) =>
                 {
-                    Al<ComboBox>(f, "CbTip").SelectedIndex = tip; Al<ComboBox>(f, "CbLimit").SelectedIndex = limit;
-                    Al<TextBox>(f, "Txt_Aranan").Text = metin; Tikla(f, "Btn_Bul");
+                    Yardimci.Alan<ComboBox>(f, "CbTip").SelectedIndex = tip; Yardimci.Alan<ComboBox>(f, "CbLimit").SelectedIndex = limit;
+                    Yardimci.Alan<TextBox>(f, "Txt_Aranan").Text = metin; Yardimci.Tikla(f, "Btn_Bul");
                 };
-                Func<string> ilk = () => dt.Rows.Count + ":" + dt.Rows[0]["DETAY.SIRA"] + ":" + dt.Rows[0]["DETAY.BARKOD"] + ":" + Al<Label>(f, "LblGT").Text;
+                Func<string> ilk = () => dt.Rows.Count + ":" + dt.Rows[0]["DETAY.SIRA"] + ":" + dt.Rows[0]["DETAY.BARKOD"] + ":" + Yardimci.Alan<Label>(f, "LblGT").Text;
                 gorulen.Add(ilk());
                 ara(1, 1, "");
                 gorulen.Add(ilk());
@@ -200,13 +196,13 @@ namespace Bk_Mobile.Tests
                 ara(2, 0, "Arm");
                 gorulen.Add(ilk() + ":" + dt.Rows[0]["STOK.ALAN2"]);
                 grid.CurrentCell = new DataGridCell(0, 0);
-                Tikla(f, "Btn_Degistir");
-                gorulen.Add(Detay().Substring(0, 9) + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'") + ":" + Al<Label>(f, "LblGT").Text);
-                Tikla(f, "Btn_Sil");
-                Tikla(f, "Btn_Sil");
+                Yardimci.Tikla(f, "Btn_Degistir");
+                gorulen.Add(Detay().Substring(0, 9) + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'") + ":" + Yardimci.Alan<Label>(f, "LblGT").Text);
+                Yardimci.Tikla(f, "Btn_Sil");
+                Yardimci.Tikla(f, "Btn_Sil");
                 gorulen.Add(dt.Rows.Count + ":" + Yardimci.Deger("SELECT COUNT(*) FROM DETAY") + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'"));
-                Tikla(f, "BtnDosyala");
-                Tikla(f, "Btn_Kapat");
+                Yardimci.Tikla(f, "BtnDosyala");
+                Yardimci.Tikla(f, "Btn_Kapat");
             }), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yaz("Txt_Miktar", "5", "Btn_Tamam"),
                 Yaz("Txt_Sifre", "99", "Btn_Tamam"), f => f.Close(), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Evet, Evet);
             Assert.Equal(new[] {
@@ -239,34 +235,34 @@ namespace Bk_Mobile.Tests
             Stok("333", "Elma Kırmızı", "KG", 3, 3);
             Yardimci.Sql("INSERT INTO DETAY VALUES(1,'333','','',3)");
             P3_Sorgula p3 = Ac();
-            Al<TextBox>(p3, "TxtBarkod").Text = "Elma";
+            Yardimci.Alan<TextBox>(p3, "TxtBarkod").Text = "Elma";
             var gorulen = new List<string>();
-            Action<Form> kartKlavyeyle = Is(f => { Yardimci.Cagir(f, "LblAlan1_Click", f, EventArgs.Empty); Tikla(f, "BtnKaydet"); });
-            var pencereler = Yardimci.Yanitla(() => Tikla(p3, "Barkod_Getir"), Is(f =>
+            Action<Form> kartKlavyeyle = Is(f => { Yardimci.Cagir(f, "LblAlan1_Click", f, EventArgs.Empty); Yardimci.Tikla(f, "BtnKaydet"); });
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(p3, "Barkod_Getir"), Is(f =>
             {
-                DataGrid grid = Al<DataGrid>(f, "dataGrid1");
+                DataGrid grid = Yardimci.Alan<DataGrid>(f, "dataGrid1");
                 DataTable dt = (DataTable)grid.DataSource;
                 gorulen.Add(string.Join(",", dt.Rows.Cast<DataRow>().Select(r => r["BARKOD"])));
                 grid.CurrentCell = new DataGridCell(1, 0);
-                gorulen.Add(Al<Label>(f, "LblBarkod").Text + ":" + Al<Button>(f, "BtnDegistir").Enabled + Al<Button>(f, "BtnKopyala").Enabled + Al<Button>(f, "BtnSil").Enabled);
-                Tikla(f, "BtnDegistir");
-                Tikla(f, "BtnKopyala");
-                Tikla(f, "BtnEkle");
+                gorulen.Add(Yardimci.Alan<Label>(f, "LblBarkod").Text + ":" + Yardimci.Alan<Button>(f, "BtnDegistir").Enabled + Yardimci.Alan<Button>(f, "BtnKopyala").Enabled + Yardimci.Alan<Button>(f, "BtnSil").Enabled);
+                Yardimci.Tikla(f, "BtnDegistir");
+                Yardimci.Tikla(f, "BtnKopyala");
+                Yardimci.Tikla(f, "BtnEkle");
                 grid.CurrentCell = new DataGridCell(0, 0);
-                Tikla(f, "BtnSil");
+                Yardimci.Tikla(f, "BtnSil");
                 grid.CurrentCell = new DataGridCell(1, 0);
-                Tikla(f, "Btn_Sec");
+                Yardimci.Tikla(f, "Btn_Sec");
             }),
-                Is(f => { Al<TextBox>(f, "TxAlan3").Text = "GR"; Tikla(f, "BtnKaydet"); }),
+                Is(f => { Yardimci.Alan<TextBox>(f, "TxAlan3").Text = "GR"; Yardimci.Tikla(f, "BtnKaydet"); }),
                 kartKlavyeyle, Yaz("textBox1", "444", "btn_tamam"),
-                Is(f => { Al<TextBox>(f, "TxAlan2").Text = "Kiraz"; Yardimci.Cagir(f, "LblAlan1_Click", f, EventArgs.Empty); Tikla(f, "BtnKaydet"); }),
+                Is(f => { Yardimci.Alan<TextBox>(f, "TxAlan2").Text = "Kiraz"; Yardimci.Cagir(f, "LblAlan1_Click", f, EventArgs.Empty); Yardimci.Tikla(f, "BtnKaydet"); }),
                 Yaz("textBox1", "555", "btn_tamam"), Evet);
             Assert.Equal(new[] { "P6_StokListesi", "P15_StokKarti", "P15_StokKarti", "P17_Klavye", "P15_StokKarti", "P17_Klavye" }, Siniflar(pencereler.Take(6)));
             Assert.StartsWith("P6_StokListesi|Stok Listesi|", pencereler[0]);
             Assert.EndsWith("|Uyarı|Stok Kartı Silinsin mi?", pencereler[6]);
             Assert.Equal(new[] { "111,333", "333:TrueTrueTrue" }, gorulen);
             Assert.Equal("222|Armut|AD|5.0|0.0 333|Elma Kırmızı|GR|3.0|3.0 444|Elma Kırmızı|GR|3.0|3.0 555|Kiraz||0.0|0.0", StokSatirlari());
-            Assert.Equal("333", Al<TextBox>(p3, "TxtBarkod").Text);
+            Assert.Equal("333", Yardimci.Alan<TextBox>(p3, "TxtBarkod").Text);
             Assert.Empty(Okut(p3, "333"));
             Assert.Equal("1:333:3.0 2:333:1.0", Detay());
         }
@@ -282,15 +278,15 @@ namespace Bk_Mobile.Tests
             string liste = "";
             var pencereler = Okut(p3, "777", Is(f =>
             {
-                Tikla(f, "B3");
+                Yardimci.Tikla(f, "B3");
                 Yardimci.Cagir(f, "LblAlan2_Click", f, EventArgs.Empty);
-                Tikla(f, "BtnKaydet");
+                Yardimci.Tikla(f, "BtnKaydet");
             }), Is(f =>
             {
-                ListBox lb = Al<ListBox>(f, "LbAlan");
+                ListBox lb = Yardimci.Alan<ListBox>(f, "LbAlan");
                 liste = f.Text + ":" + string.Join(",", lb.Items.Cast<string>());
                 lb.SelectedIndex = 1;
-                Tikla(f, "BtnSec");
+                Yardimci.Tikla(f, "BtnSec");
             }), Yaz("textBox1", "Erik", "btn_tamam"));
             Assert.Equal(new[] { "P15_StokKarti", "P16_AlanListesi", "P17_Klavye" }, Siniflar(pencereler));
             Assert.Equal("Alan 3 Listesi:AD,KG", liste);
@@ -300,12 +296,12 @@ namespace Bk_Mobile.Tests
             string alanlar = "";
             pencereler = Okut(p3, "888", Is(f =>
             {
-                Tikla(f, "B2");
-                alanlar = Al<TextBox>(f, "TxAlan2").Text + "|" + Al<TextBox>(f, "TxAlan3").Text;
+                Yardimci.Tikla(f, "B2");
+                alanlar = Yardimci.Alan<TextBox>(f, "TxAlan2").Text + "|" + Yardimci.Alan<TextBox>(f, "TxAlan3").Text;
             }), Is(f =>
             {
-                Al<DataGrid>(f, "dataGrid1").CurrentCell = new DataGridCell(3, 0);
-                Tikla(f, "Btn_Sec");
+                Yardimci.Alan<DataGrid>(f, "dataGrid1").CurrentCell = new DataGridCell(3, 0);
+                Yardimci.Tikla(f, "Btn_Sec");
             }));
             Assert.Equal(new[] { "P15_StokKarti", "P6_StokListesi" }, Siniflar(pencereler));
             Assert.Equal("Kiraz|AD", alanlar);

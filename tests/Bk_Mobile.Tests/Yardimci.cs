@@ -78,6 +78,12 @@ namespace Bk_Mobile.Tests
             return (T)form.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>Presses a button of a form.</summary>
+        public static void Tikla(object form, string dugme)
+        {
+            Alan<Button>(form, dugme).PerformClick();
+        }
+
         /// <summary>Calls a private method of a form, such as an event handler.</summary>
         public static object Cagir(object form, string ad, params object[] args)
         {
