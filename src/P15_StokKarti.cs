@@ -84,6 +84,7 @@ namespace Bk_Mobile
                 Global.MesajSayisi++;
             }
             rdr.Close();
+            cnn.Close();
             if (kontrol == true && Global.MesajSayisi >= 14)
             {
                 this.Text = Mesajlar[0].ToString();
@@ -148,6 +149,8 @@ namespace Bk_Mobile
                 TxStMik.Text = rdr["STOK_MIKTARI"].ToString().Trim();
                 TxSayMik.Text = rdr["SAYIM_MIKTARI"].ToString().Trim();
             }
+            rdr.Close();
+            cnn.Close();
         }
         #endregion
         #endregion
@@ -320,8 +323,8 @@ namespace Bk_Mobile
             {
                 e.Handled = false;
             }
-            // Only the Enter key is acted on here. The digit check does not change how other keys
-            // are handled.
+            // Any other key but Enter is swallowed, so only a number reaches the box.
+            else if (e.KeyChar != 13) e.Handled = true;
             if (e.KeyChar == 13) TxSayMik.Focus();
         }
         #endregion
@@ -341,6 +344,7 @@ namespace Bk_Mobile
             {
                 e.Handled = false;
             }
+            else if (e.KeyChar != 13) e.Handled = true;
             if (e.KeyChar == 13) TxBarkod.Focus();
         }
         #endregion
@@ -366,11 +370,12 @@ namespace Bk_Mobile
             if (Global.A7.Length == 0) Global.A7 = "0";
             if (Global.A8.Length == 0) Global.A8 = "0";
             // An empty or all-space ALAN2 blocks the save. The warning text starts with the second
-            // field's label text (slot 6) and the form stays open.
+            // field's label text and ends with the shared "cannot be empty" text, so it shows
+            // even when this screen has fewer texts; the form stays open.
             if (Global.A2.Length == 0)
             {
-                Global.Baslik = Mesajlar[13].ToString();
-                Global.Mesaj = Mesajlar[6].ToString() + "\r" + Mesajlar[14].ToString();
+                Global.Baslik = Global.M7;
+                Global.Mesaj = LblAlan2.Text + "\r" + Global.M8;
                 P5_Uyari Uyari = new P5_Uyari();
                 Uyari.ShowDialog();
                 TxAlan2.SelectAll();

@@ -40,6 +40,8 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 Okundu = true;
             }
+            rdr.Close();
+            cnn.Close();
             if (Okundu)
             {
                 // Rows are ordered by MNO, so index 0 is the title, 1 the select button and 2 the
@@ -103,6 +105,8 @@ namespace Bk_Mobile
                 // Only the first column is read, which is the chosen ALAN column.
                 LbAlan.Items.Add(rdr[0].ToString().Trim());
             }
+            rdr.Close();
+            cnn.Close();
         }
 
         #endregion

@@ -181,6 +181,8 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 Kayit_Var = true;
             }
+            rdr.Close();
+            cnn.Close();
             if (Kayit_Var)
             {          
                 // The indexes are fixed positions in the MESAJLAR rows for screen 3 ordered by
@@ -359,7 +361,8 @@ namespace Bk_Mobile
             }
 
             // ------------ Duzenle -----------
-            GirMik = Convert.ToDouble(Txt_Miktar.Text.Trim());
+            // The box holds a decimal point (a typed comma becomes one), whatever the culture.
+            GirMik = Convert.ToDouble(Txt_Miktar.Text.Trim(), System.Globalization.CultureInfo.InvariantCulture);
             // SayMik is the counted quantity Urun_Sorgula read before. For an item just created
             // from a new stock card it is still 0, because Urun_Sorgula does not run again after
             // the card dialog.
@@ -374,7 +377,7 @@ namespace Bk_Mobile
             trn = cnn.BeginTransaction();
             cmd.Transaction = trn;
             cmd.CommandText = Global.SQL_Komutu;
-            cmd.Parameters.AddWithValue("@SAYIM_MIKTARI", SayMik.ToString());
+            cmd.Parameters.AddWithValue("@SAYIM_MIKTARI", SayMik);
             cmd.Parameters.AddWithValue("@BARKOD", BarkodNo);
             cmd.ExecuteNonQuery();
             //----------------------------------------------
@@ -388,7 +391,7 @@ namespace Bk_Mobile
             // setting filled them in Kaydet.
             cmd.Parameters.AddWithValue("@TARIH", LblTarih.Text);
             cmd.Parameters.AddWithValue("@SAAT", LblSaat.Text);
-            cmd.Parameters.AddWithValue("@SAYIM_MIKTARI", GirMik.ToString());
+            cmd.Parameters.AddWithValue("@SAYIM_MIKTARI", GirMik);
             cmd.ExecuteNonQuery();
             trn.Commit();
             //-----------------------------------------------
@@ -544,7 +547,7 @@ namespace Bk_Mobile
         //-------------------------------
         private void Txt_Miktar_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int Uz = 0;
+            int Uz = 0; double Sayi;
             // Backspace (8) and Enter (13) must pass as well. All other keys are swallowed by
             // Handled = true at the end.
             if (e.KeyChar >= '0' && e.KeyChar <= '9') { e.Handled = false; }
@@ -561,9 +564,9 @@ namespace Bk_Mobile
             { 
                 Txt_Miktar.Text=Txt_Miktar.Text.Replace(",", ".");
                 Uz = Convert.ToInt16(Txt_Miktar.Text.Length);
-                // One to five characters are accepted, including a decimal point or minus sign;
-                // anything else keeps the focus here and saves nothing.
-                if (Uz < 1 || Uz > 5) { return;  }
+                // A number of one to five characters is accepted, including a decimal point or
+                // minus sign; anything else keeps the focus here and saves nothing.
+                if (Uz < 1 || Uz > 5 || !double.TryParse(Txt_Miktar.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out Sayi)) { return;  }
                 Kayit_Edilsinmi = true;
                 Kaydet();
             }

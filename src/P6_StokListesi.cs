@@ -81,6 +81,8 @@ namespace Bk_Mobile
 				Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
 				Sw_Okundu=true;
 			}
+			rdr.Close();
+			cnn.Close();
 			// The captions are set only when this page has messages. At least three rows are then
 			// required for indexes 0 to 2.
 			if (Sw_Okundu==true)
@@ -170,6 +172,8 @@ namespace Bk_Mobile
 				Sc11 = Convert.ToInt32(rdr["S11"].ToString().Trim());
 
 			}
+			rdr.Close();
+			cnn.Close();
 
 			if (Sc11 == 1)
 			{
@@ -616,7 +620,9 @@ namespace Bk_Mobile
 		private void dataGrid1_CurrentCellChanged(object sender, System.EventArgs e)
 		{
 			// Columns 0 to 2 are assumed to be barcode, name and the third field, in the file's
-			// order. This handler also runs on grid clicks.
+			// order. This handler also runs on grid clicks, where a list with no rows has no
+			// current row to read.
+			if (dt.Rows.Count == 0) return;
 			LblBarkod.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,0].ToString();
 			LblAlan2.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,1].ToString();
 			LblAlan3.Text=dataGrid1[dataGrid1.CurrentCell.RowNumber,2].ToString();

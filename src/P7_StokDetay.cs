@@ -77,6 +77,8 @@ namespace Bk_Mobile
 			{	Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
 				PAnaEkran = true;
 			}	
+			rdr.Close();
+			cnn.Close();
 	 
 			if(PAnaEkran == true)
 			{						
@@ -173,7 +175,7 @@ namespace Bk_Mobile
 					}
 					// The total is summed over the rows actually shown, so with the 100-row cap it
 					// covers only those rows and not the whole DETAY table.
-					Global.Genel_Toplam += Convert.ToInt32((rdr["SAYIM_MIKTARI"].ToString()));
+					Global.Genel_Toplam += Convert.ToDouble((rdr["SAYIM_MIKTARI"].ToString()));
  					dt.Rows.Add(dr);
 				}	
 				rdr.Close();
@@ -358,6 +360,8 @@ namespace Bk_Mobile
 		
 		private void Miktar_Degistir()
 		{
+			// With no rows there is no line to change.
+			if (dt.Rows.Count == 0) return;
 			Global.Durum = 0;		
 			Global.Metin = dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi].ToString().Trim();
 			P14_MiktarSor Miktar_Sor = new P14_MiktarSor();		
@@ -366,11 +370,13 @@ namespace Bk_Mobile
 			{
 				// Global.Metin still holds the old grid value here; it is read before the grid
 				// cell is overwritten on the next lines.
-				Miktar1 = Convert.ToInt32(Global.Metin);
-				Miktar2 = Convert.ToInt32(Global.Yeni_Miktar.ToString().Trim());	
+				// The quantities may hold decimals: the grid shows them in the device's culture, the
+				// quantity prompt with a decimal point.
+				Miktar1 = Convert.ToDouble(Global.Metin.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.ToString().Trim(), System.Globalization.CultureInfo.InvariantCulture);	
 				
 				dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi] = Global.Yeni_Miktar.ToString();	
-				Global.SiraNo    = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.SiraNo_Sirasi].ToString().Trim());
+				Global.SiraNo    = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.SiraNo_Sirasi].ToString().Trim());
 				SecBarkod        = dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Barkod_Sirasi].ToString().Trim();
 	
 				// The DETAY row is found by its sequence number, while the matching STOK row is
@@ -387,7 +393,7 @@ namespace Bk_Mobile
 				// Varolan Stok miktarını üzerine yaz.
 				Global.SQL_Komutu = 
 				   "UPDATE STOK SET SAYIM_MIKTARI=SAYIM_MIKTARI -'" 
-				    + (Miktar1 - Miktar2) + "'"
+				    + (Miktar1 - Miktar2).ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"
 				    + "  WHERE BARKOD=@Barkod";				
 				cmd.CommandText = Global.SQL_Komutu;
 				// The parameter list is not cleared here, so a @Barkod value may already be
@@ -432,6 +438,8 @@ namespace Bk_Mobile
         
 		private void Kayit_Sil()
 		{
+			// With no rows there is no line to delete.
+			if (dt.Rows.Count == 0) return;
 			 DialogResult Sonuc = MessageBox.Show(
 				Mesajlar[15].ToString(),
 				Mesajlar[14].ToString(),
@@ -441,9 +449,9 @@ namespace Bk_Mobile
 				
 			if ( Sonuc == DialogResult.Yes )
 			{
-				Global.SiraNo    = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.SiraNo_Sirasi].ToString().Trim());
+				Global.SiraNo    = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.SiraNo_Sirasi].ToString().Trim());
 				SecBarkod        = dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Barkod_Sirasi].ToString().Trim();
-				Miktar1          = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi].ToString().Trim());
+				Miktar1          = Convert.ToDouble(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi].ToString().Trim().Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
 
 				Global.SQL_Komutu = "DELETE FROM DETAY WHERE SIRA='"+Global.SiraNo+"'";
                 Baglanti_Ac();
@@ -456,7 +464,7 @@ namespace Bk_Mobile
 				// Varolan Stok miktarını sil.
 				Global.SQL_Komutu = 
 				   "UPDATE STOK SET SAYIM_MIKTARI=SAYIM_MIKTARI -'" 
-				    + Miktar1 + "' WHERE BARKOD=@Barkod";				
+				    + Miktar1.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' WHERE BARKOD=@Barkod";				
 				cmd.CommandText = Global.SQL_Komutu;
 				cmd.Parameters.AddWithValue("@Barkod", SecBarkod);
 				cmd.ExecuteNonQuery();

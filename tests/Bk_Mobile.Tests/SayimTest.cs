@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -89,22 +91,44 @@ namespace Bk_Mobile.Tests
 
             Assert.Equal("P5_Uyari|Uyarı|Barkod Bulunamadı!", Okut(p3, "XX99999Y").Single());
             Assert.Equal(2L, Yardimci.Deger("SELECT COUNT(*) FROM DETAY"));
+
+            // A lone minus sign is no quantity: nothing is saved and the box waits for a number.
+            Okut(p3, "XX12345Y");
+            miktar.Text = "-";
+            Yardimci.Cagir(p3, "Txt_Miktar_KeyPress", miktar, new KeyPressEventArgs((char)13));
+            Assert.Equal("1:12345:2.0 2:12345:3.0", Detay());
+            // A decimal comma on a device with a comma-decimal culture.
+            CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                miktar.Text = "1,5";
+                Yardimci.Cagir(p3, "Txt_Miktar_KeyPress", miktar, new KeyPressEventArgs((char)13));
+            }
+            finally { Thread.CurrentThread.CurrentCulture = kultur; }
+            Assert.Equal("1:12345:2.0 2:12345:3.0 3:12345:1.5", Detay());
+            Assert.Equal(6.5, Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK"));
         }
 
         [Fact]
         public void P3_bilinmeyen_barkodda_S11_ile_yeni_kart_acilir_ve_sayilir()
         {
             Hazirla("S11=1");
+            // Page 15 without its last text: a save with no name still warns.
+            Yardimci.Sql("DELETE FROM MESAJLAR WHERE PNO='15' AND MNO=14");
+            Global.M7 = "Uyarı"; Global.M8 = "Boş Olamaz!";
             P3_Sorgula p3 = Ac();
             Global.Modu = 1; // left by an earlier card edit
             string kart = "";
             var pencereler = Okut(p3, "555", Is(f =>
             {
                 kart = Yardimci.Alan<Button>(f, "BtnKaydet").Text + "|" + Yardimci.Alan<TextBox>(f, "TxBarkod").Text + "|" + Yardimci.Alan<TextBox>(f, "TxStMik").Enabled;
+                Yardimci.Tikla(f, "BtnKaydet");
                 Yardimci.Alan<TextBox>(f, "TxAlan2").Text = "Armut";
                 Yardimci.Tikla(f, "BtnKaydet");
             }));
-            Assert.StartsWith("P15_StokKarti|Stok Kartı|", pencereler.Single());
+            Assert.StartsWith("P15_StokKarti|Stok Kartı|", pencereler[0]);
+            Assert.Equal("P5_Uyari|Uyarı|Ürün Adı\rBoş Olamaz!", pencereler[1]);
             Assert.Equal("Kaydet|555|True", kart);
             Assert.Equal("555|Armut||0.0|1.0", StokSatirlari());
             Assert.Equal("Armut", Yardimci.Alan<Label>(p3, "LblAlan2").Text);
@@ -196,28 +220,38 @@ namespace Bk_Mobile.Tests
                 ara(2, 0, "Arm");
                 gorulen.Add(ilk() + ":" + dt.Rows[0]["STOK.ALAN2"]);
                 grid.CurrentCell = new DataGridCell(0, 0);
-                Yardimci.Tikla(f, "Btn_Degistir");
-                gorulen.Add(Detay().Substring(0, 9) + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'") + ":" + Yardimci.Alan<Label>(f, "LblGT").Text);
-                Yardimci.Tikla(f, "Btn_Sil");
-                Yardimci.Tikla(f, "Btn_Sil");
+                // Changed and deleted on a device with a comma-decimal culture.
+                CultureInfo kultur = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+                try
+                {
+                    Yardimci.Tikla(f, "Btn_Degistir");
+                    ara(2, 0, "Arm");
+                    gorulen.Add(Detay().Substring(0, 9) + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'") + ":" + Yardimci.Alan<Label>(f, "LblGT").Text);
+                    Yardimci.Tikla(f, "Btn_Sil");
+                    Yardimci.Tikla(f, "Btn_Sil");
+                }
+                finally { Thread.CurrentThread.CurrentCulture = kultur; }
                 gorulen.Add(dt.Rows.Count + ":" + Yardimci.Deger("SELECT COUNT(*) FROM DETAY") + ":" + Yardimci.Deger("SELECT SAYIM_MIKTARI FROM STOK WHERE BARKOD='222'"));
+                Yardimci.Tikla(f, "Btn_Sil"); // no row left: nothing to confirm
                 Yardimci.Tikla(f, "BtnDosyala");
                 Yardimci.Tikla(f, "Btn_Kapat");
-            }), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yaz("Txt_Miktar", "5", "Btn_Tamam"),
-                Yaz("Txt_Sifre", "99", "Btn_Tamam"), f => f.Close(), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Evet, Evet);
+            }), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Yaz("Txt_Miktar", "2,5", "Btn_Tamam"),
+                Yaz("Txt_Sifre", "99", "Btn_Tamam"), f => f.Close(), Yaz("Txt_Sifre", "12", "Btn_Tamam"), Evet, Yaz("Txt_Sifre", "12", "Btn_Tamam"), Evet);
             Assert.Equal(new[] {
                 "100:1:222:101", // barcode search, descending, first 100 rows
                 "102:1:222:103", // all rows
                 "102:1:222:103:102", // by sequence, ascending after the sort arrow
                 "1:1:222:2:Armut", // by name
-                "1:222:5.0:5:5", // quantity changed to 5 in DETAY and STOK
+                "1:222:2.5:2,5:2,5", // quantity changed to 2,5 in DETAY and STOK, and found again
                 "0:101:0" }, gorulen);
             Assert.Equal(new[] { "P7_StokDetay", "P13_SifreSor", "P14_MiktarSor", "P13_SifreSor", "P5_Uyari", "P13_SifreSor" }, Siniflar(pencereler.Take(6)));
             Assert.StartsWith("P7_StokDetay|Sayım Detayı|", pencereler[0]);
             Assert.Equal("P5_Uyari|Uyarı|Şifre Hatalı!", pencereler[4]);
             Assert.EndsWith("|Uyarı|Satır Silinsin mi?", pencereler[6]);
-            Assert.EndsWith("|Uyarı|Detay Dosyası Oluşturulsun mu?", pencereler[7]);
-            Assert.Equal("P5_Uyari|Bilgi|Detay Dosyası Oluşturuldu.", pencereler[8]);
+            Assert.StartsWith("P13_SifreSor|", pencereler[7]);
+            Assert.EndsWith("|Uyarı|Detay Dosyası Oluşturulsun mu?", pencereler[8]);
+            Assert.Equal("P5_Uyari|Bilgi|Detay Dosyası Oluşturuldu.", pencereler[9]);
             string[] dosya = File.ReadAllLines(klasor + "STOKDETAY.TXT", Encoding.GetEncoding(1254));
             Assert.Equal(101, dosya.Length);
             Assert.All(dosya, s => Assert.Equal("111", s));
