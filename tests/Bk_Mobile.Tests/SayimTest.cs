@@ -243,7 +243,7 @@ namespace Bk_Mobile.Tests
                 "102:1:222:103", // all rows
                 "102:1:222:103:102", // by sequence, ascending after the sort arrow
                 "1:1:222:2:Armut", // by name
-                "1:222:2.5:2,5:2,5", // quantity changed to 2,5 in DETAY and STOK, and found again
+                "1:222:2.5:2,5:2,5", // quantity changed to 2,5 in DETAY and STOK (shown as on the device), found again
                 "0:101:0" }, gorulen);
             Assert.Equal(new[] { "P7_StokDetay", "P13_SifreSor", "P14_MiktarSor", "P13_SifreSor", "P5_Uyari", "P13_SifreSor" }, Siniflar(pencereler.Take(6)));
             Assert.StartsWith("P7_StokDetay|Sayım Detayı|", pencereler[0]);
