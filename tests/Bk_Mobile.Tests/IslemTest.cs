@@ -11,7 +11,7 @@ namespace Bk_Mobile.Tests
     /// <summary>Operations: P8 list, P9 new operation, P10 scanning, P12 lines, delete and export.</summary>
     public class IslemTest
     {
-        static readonly string Klasor = Path.Combine(Path.GetTempPath(), "bk_islem") + Path.DirectorySeparatorChar;
+        static readonly string Klasor = Path.Combine(Yardimci.Klasor, "bk_islem") + Path.DirectorySeparatorChar;
 
         public IslemTest()
         {
