@@ -193,6 +193,8 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 KayitVarmi = true;
             }
+            rdr.Close();
+            cnn.Close();
             if (KayitVarmi == true)
             {
                 // The message list for screen 10 is used by position. The captions here need
@@ -223,6 +225,8 @@ namespace Bk_Mobile
 					Mesajlar2.Add(rdr["MESAJ"].ToString().Trim());
 					KayitVarmi = true;
 				}
+				rdr.Close();
+				cnn.Close();
 		}
 		private void Islem_Ayarlari()
 		{
@@ -953,7 +957,8 @@ namespace Bk_Mobile
                         
 						BarkodVarMi = true;
 					}
-
+					rdr.Close();
+					cnn.Close();
 
                     if (BarkodVarMi == false)
                     {
@@ -964,8 +969,9 @@ namespace Bk_Mobile
                             // is possible only when the table already has entries.
                             if (Global.F2.Trim().Length == 0)
                             {
-                                // A grand total of 0 is taken to mean that there is no earlier row
-                                // to copy.
+                                // The grand total is read afresh from the table; 0 is taken to mean
+                                // that there is no earlier row to copy.
+                                Genel_Toplami_Goster();
                                 if (Global.Genel_Toplam == 0)
                                 {
                                     Global.Baslik = Mesajlar[7].ToString();
@@ -1241,6 +1247,8 @@ namespace Bk_Mobile
                         
 						BarkodVarMi = true;
 					}
+					rdr.Close();
+					cnn.Close();
 					
 					// An unknown code is refused only when saving unknown codes is off. Otherwise
 					// the entry continues with empty product fields.
@@ -1332,7 +1340,7 @@ namespace Bk_Mobile
 						
                 // The row to update is found by the SIRA value shown in the grid, not by the grid
                 // row position.
-                int Sira = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
+                int Sira = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
 
                 Global.SQL_Komutu = "UPDATE " + Global.TabloAdi + " SET MIKTAR=@MIKTAR WHERE SIRA=@SIRA";
 				

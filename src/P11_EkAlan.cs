@@ -51,6 +51,8 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 Vrdr = true;
             }
+            rdr.Close();
+            cnn.Close();
             // Rows map by position: 0 is the title, 1 and 2 are the field labels, 3 is save and 4
             // is close, matching placeholders "11,0" to "11,4". When any row exists, all five
             // indexes are read.
@@ -123,6 +125,7 @@ namespace Bk_Mobile
 			Global.Durum = 0;
 			P17_Klavye Sonuc = new P17_Klavye();
             Sonuc.ShowDialog();
+            Sonuc.Dispose();
             if (Global.Durum == 1) EkAlan1.Text = Global.Klavye;
             // Refocusing restores the yellow highlight.
             EkAlan1.Focus();
@@ -138,6 +141,7 @@ namespace Bk_Mobile
 			Global.Durum = 0;
 			P17_Klavye Sonuc = new P17_Klavye();
             Sonuc.ShowDialog();
+            Sonuc.Dispose();
             if (Global.Durum == 1) EkAlan2.Text = Global.Klavye;
             EkAlan2.Focus();
 		}

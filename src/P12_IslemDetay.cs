@@ -88,6 +88,8 @@ namespace Bk_Mobile
 				Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
 				KayitVarmi = true;
 			}
+			rdr.Close();
+			cnn.Close();
 
 			if (KayitVarmi)
 			{
@@ -97,10 +99,12 @@ namespace Bk_Mobile
 				Btn_Sil.Text = Mesajlar[3].ToString();
 				Btn_Kapat.Text = Mesajlar[4].ToString();
 
+				CbTip.Items.Clear();
 				CbTip.Items.Add(Mesajlar[5].ToString());
 				CbTip.Items.Add(Mesajlar[6].ToString());
 				CbTip.Items.Add(Mesajlar[7].ToString());
 
+				CbLimit.Items.Clear();
 				CbLimit.Items.Add(Mesajlar[14].ToString());
 				CbLimit.Items.Add(Mesajlar[15].ToString());
 			}
@@ -394,7 +398,7 @@ namespace Bk_Mobile
 				// The grid shows the new quantity with a comma as the decimal separator; the
 				// database receives the entered text as it is.
 				dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".", ",").ToString();
-				Global.SiraNo = Convert.ToInt16(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
+				Global.SiraNo = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
 
 				Global.SQL_Komutu = "UPDATE " + Global.TabloAdi + " SET MIKTAR=@Miktar WHERE SIRA='" + Global.SiraNo + "'";
 						
@@ -678,6 +682,9 @@ namespace Bk_Mobile
 			// CbTip
 			// 
 			this.CbTip.DisplayMember = "0";
+			this.CbTip.Items.Add("Sıra");
+			this.CbTip.Items.Add("Barkod");
+			this.CbTip.Items.Add("Ürün Adı");
 			this.CbTip.Location = new System.Drawing.Point(2, 245);
 			this.CbTip.Name = "CbTip";
 			this.CbTip.Size = new System.Drawing.Size(80, 23);
@@ -752,6 +759,8 @@ namespace Bk_Mobile
 			// CbLimit
 			// 
 			this.CbLimit.DisplayMember = "0";
+			this.CbLimit.Items.Add("İlk 100");
+			this.CbLimit.Items.Add("Tümü");
 			this.CbLimit.Font = new System.Drawing.Font("Tahoma", 9f, System.Drawing.FontStyle.Regular);
 			this.CbLimit.Location = new System.Drawing.Point(3, 193);
 			this.CbLimit.Name = "CbLimit";

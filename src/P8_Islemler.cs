@@ -118,6 +118,8 @@ namespace Bk_Mobile
                 Mesaj_Var_Mi = true;
                 Global.MesajSayisi += 1;
             }
+            rdr.Close();
+            cnn.Close();
             if ((Mesaj_Var_Mi) && Global.MesajSayisi >= 24)
             {
                 this.Text = Mesajlar[6].ToString();
@@ -286,9 +288,9 @@ namespace Bk_Mobile
 
                 csEkAlan1.MappingName = "EKALAN1";
                 csEkAlan1.HeaderText = Mesajlar[3].ToString();
-                // A width of -1 hides the extra-field columns when ISLEKALAN is 0.
+                // A width of 0 hides the extra-field columns when ISLEKALAN is 0.
                 if (Global.IslEkAlan == 0)
-                    csEkAlan1.Width = -1;
+                    csEkAlan1.Width = 0;
                 else
                     csEkAlan1.Width = 100;
 
@@ -299,7 +301,7 @@ namespace Bk_Mobile
                 csEkAlan2.MappingName = "EKALAN2";
                 csEkAlan2.HeaderText = Mesajlar[4].ToString();
                 if (Global.IslEkAlan == 0)
-                    csEkAlan2.Width = -1;
+                    csEkAlan2.Width = 0;
                 else
                     csEkAlan2.Width = 100;
 
@@ -997,7 +999,11 @@ namespace Bk_Mobile
             while (i < Kayit_Sayisi)
             {
                 if (grdListe[i, 1].ToString() == "√")
+                {
+                    // The first ticked session names the single-file header of formats 24 and 60.
+                    if (k == 0) { IslemAdi = grdListe[i, 2].ToString().Trim(); IslEkAlan1 = grdListe[i, 3].ToString().Trim(); IslEkAlan2 = grdListe[i, 4].ToString().Trim(); }
                     k++;
+                }
 
                 i++;
             }
@@ -1038,8 +1044,8 @@ namespace Bk_Mobile
                     Output2 =  new StreamWriter(Cikis_Dosya_Adi, false, System.Text.Encoding.GetEncoding(1254));
                     // These header lines must match the per-session header block below, because
                     // each export mode writes the header once for its file. In single-file mode,
-                    // format 24 and format 60 read IslemAdi and the extra fields before the loop
-                    // has set them, so they hold the values from the last grid action.
+                    // format 24 and format 60 read IslemAdi and the extra fields of the first
+                    // ticked session, set by the count above.
                     if (Global.Format == 6)
                         Output2.WriteLine("[DETAY]");
 

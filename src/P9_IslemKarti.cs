@@ -186,6 +186,8 @@ public class P9_IslemKarti : System.Windows.Forms.Form
       Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
       kayit=true;
     }
+    rdr.Close();
+    cnn.Close();
     // Labels are replaced only when at least one message row exists. When rows exist, indexes 0 to
     // 5 must all be present, or this block throws.
     if (kayit)
@@ -287,6 +289,7 @@ public class P9_IslemKarti : System.Windows.Forms.Form
      if (bulundu && rdr[0].ToString().Length > 0)
      {
         rdr.Close();
+        cnn.Close();
         Global.Baslik=Mesajlar[4].ToString();
         Global.Mesaj=Mesajlar[6].ToString();
         P5_Uyari f = new P5_Uyari();
@@ -294,6 +297,8 @@ public class P9_IslemKarti : System.Windows.Forms.Form
         Txt_IslemAdi.Focus();
         return;
      }
+     rdr.Close();
+     cnn.Close();
      // Baglanti_Ac replaces cnn and cmd with new objects, so the parameter added for the duplicate
      // check is not carried into the insert.
      Baglanti_Ac();

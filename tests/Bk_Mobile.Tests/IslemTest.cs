@@ -306,6 +306,11 @@ namespace Bk_Mobile.Tests
             Assert.Equal(new[] { "3,2,1|6", "1,2,3|6", "1,3|6", "2,1|7" }, gorulen);
             Assert.Equal("1:5.0,2:2.0", Yardimci.Deger("SELECT group_concat(SIRA||':'||MIKTAR) FROM TBL1"));
             p8.Close();
+
+            Yardimci.Sql("DELETE FROM MESAJLAR WHERE PNO='12'");
+            P12_IslemDetay p12 = Yardimci.Goster(new P12_IslemDetay("1", "Sayim"));
+            Assert.Equal("2,1|Bul", Hucre(p12, "dataGrid1", 0, 1) + "," + Hucre(p12, "dataGrid1", 1, 1) + "|" + Yardimci.Alan<Button>(p12, "Btn_Bul").Text);
+            p12.Close();
         }
 
         [Fact]
@@ -364,6 +369,12 @@ namespace Bk_Mobile.Tests
             Assert.Matches(@"^\d{2}\w+\d{4}_\d{6}_HAREKET\.csv$", Path.GetFileName(dosya));
             Assert.Equal(new[] { "333;4", "111;2", "222;1", "222;3" }, File.ReadAllLines(dosya, Encoding.GetEncoding(1254)));
             p8.Close();
+
+            Ayar("FORMAT=60 GRUP=1 DOSYASIRA=1");
+            p8 = Yardimci.Goster(new P8_Islemler());
+            Aktar(p8, true);
+            p8.Close();
+            Assert.Equal(new[] { "B", "", "", "333", "111", "222", "222" }, File.ReadAllLines(Klasor + "HAREKET.txt", Encoding.GetEncoding(1254)));
         }
 
         [Fact]
