@@ -135,6 +135,8 @@ namespace Bk_Mobile
 				kayvar = true;
 				Global.MesajSayisi += 1;
 			}
+			rdr.Close();
+			cnn.Close();
 			// The highest index read below is 53, so at least 54 texts are needed. With fewer,
 			// every control keeps its designer text and the Cmb_Siltip, Cmb_Grup and Cmb_Isl_Top
 			// lists stay empty.
@@ -343,9 +345,11 @@ namespace Bk_Mobile
 			else
 			{
 				// With no texts at all, every tab is disabled. With 1 to 53 texts, the tabs stay
-				// usable but settings are not loaded.
+				// usable but settings are not loaded, so saving is off to keep the stored row; the
+				// language load still works.
 				if (Global.MesajSayisi == 0)
 					tabControl1.Enabled = false;
+				Btn_Kaydet.Enabled = false;
 			}
 		}
 
@@ -729,8 +733,10 @@ namespace Bk_Mobile
 				while (reader.Peek() > -1)
 				{
 					string inputline = reader.ReadLine();
-					// A line with fewer than three ';' fields throws IndexOutOfRangeException.
+					// A line with fewer than three ';' fields, such as a blank one, is skipped.
 					// Anything after the third ';' is dropped.
+					if (inputline.Split(';').Length < 3)
+						continue;
 					string sPNo = inputline.Split(';')[0];
 					string sMNo = inputline.Split(';')[1];
 					string sMesaj = inputline.Split(';')[2];

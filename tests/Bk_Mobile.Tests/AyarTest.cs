@@ -97,6 +97,13 @@ namespace Bk_Mobile.Tests
             Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
             Assert.Equal(1L, Yardimci.Deger("SELECT COUNT(*) FROM AYAR"));
             Assert.Equal("0,0,0,0", Ayar("SILTIPI,S1,S2,S12"));
+
+            // With a text of page 2 missing the settings are not shown, so saving must not replace them.
+            Yardimci.Sql("DELETE FROM MESAJLAR WHERE PNO='2' AND MNO=53");
+            ayar = Ac(out pencereler);
+            Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
+            Assert.Equal("0,5,1,3", Ayar("SILTIPI,FORMAT,UZANTI,DOSYASIRA"));
+            ayar.Close();
         }
 
         [Fact]

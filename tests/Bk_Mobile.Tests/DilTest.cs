@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -13,8 +15,18 @@ namespace Bk_Mobile.Tests
             P2_Ayar ayar = Yardimci.Goster(new P2_Ayar());
             Assert.False(Yardimci.Alan<TabPage>(ayar, "tabPage1").Enabled);
 
-            var pencereler = Yardimci.Yanitla(() => Yardimci.Alan<Button>(ayar, "BtnDil").PerformClick(),
-                Yardimci.Sonuc(DialogResult.Yes), Yardimci.Sonuc(DialogResult.OK));
+            // The file ends in an empty line, as an editor may leave it.
+            string dosya = Path.Combine(Yardimci.Klasor, "Settings.txt");
+            byte[] asil = File.ReadAllBytes(dosya);
+            File.WriteAllBytes(dosya, asil.Concat(new byte[] { 13, 10 }).ToArray());
+            List<string> pencereler;
+            try
+            {
+                pencereler = Yardimci.Yanitla(() => Yardimci.Alan<Button>(ayar, "BtnDil").PerformClick(),
+                    Yardimci.Sonuc(DialogResult.Yes), Yardimci.Sonuc(DialogResult.OK));
+            }
+            // Deleted first, so that a stream left open cannot keep the file from being restored.
+            finally { File.Delete(dosya); File.WriteAllBytes(dosya, asil); }
             Assert.Equal(2, pencereler.Count);
 
             int[] gereken = { 0, 40, 54, 17, 5, 2, 11, 19, 24, 8, 18, 5, 16, 3, 7, 15, 3 };
