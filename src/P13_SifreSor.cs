@@ -113,6 +113,8 @@ namespace Bk_Mobile
                 Mesajlar.Add((rdr["MESAJ"]).ToString().Trim());
                 mMsj = true;
             }
+            rdr.Close();
+            cnn.Close();
 
             // With no rows for this page, the controls keep their designer text.
             if (mMsj == true)

@@ -48,6 +48,8 @@ namespace Bk_Mobile
                 Mesajlar.Add((rdr["MESAJ"]).ToString().Trim());
                 mMsj = true;
             }
+            rdr.Close();
+            cnn.Close();
 
             if (mMsj == true)
             {
@@ -69,6 +71,8 @@ namespace Bk_Mobile
             {
                 MaxMikUz = Convert.ToInt32((rdr["MAXMIKT"]).ToString().Trim());
             }
+            rdr.Close();
+            cnn.Close();
         }
 
         #endregion

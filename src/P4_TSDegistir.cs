@@ -130,10 +130,11 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 Sonuc = true;
             }
+            rdr.Close();
+            cnn.Close();
 
-            // The designer texts are replaced only when at least one row came back, and then rows
-            // 0, 3 and 4 must all exist.
-            if (Sonuc == true)
+            // The designer texts are replaced only when all five rows came back.
+            if ((Sonuc == true) && (Mesajlar.Count >= 5))
             {
                 this.Text = Mesajlar[0].ToString();
                 LbMsj.Text = Mesajlar[3].ToString();
@@ -150,9 +151,9 @@ namespace Bk_Mobile
         {
             Mesajlari_Getir();
             // Captions 1 and 2 exist only after Mesajlari_Getir has filled the list, so this call
-            // order must stay.
-            Lbl_Tarih.Text = Mesajlar[1].ToString() + " : " + Global.Tarih;
-            Lbl_Saat.Text = Mesajlar[2].ToString() + " : " + Global.Saat;
+            // order must stay. Without all five rows the date and time show without captions.
+            Lbl_Tarih.Text = (Mesajlar.Count >= 5 ? Mesajlar[1].ToString() + " : " : "") + Global.Tarih;
+            Lbl_Saat.Text = (Mesajlar.Count >= 5 ? Mesajlar[2].ToString() + " : " : "") + Global.Saat;
         }
 
         private void BtnKapat_Click(object sender, EventArgs e)

@@ -55,6 +55,8 @@ namespace Bk_Mobile
                 Mesajlar.Add(rdr["MESAJ"].ToString().Trim());
                 Vrdr = true;
             }
+            rdr.Close();
+            cnn.Close();
             // Page 5's messages are ordered by MNO, and index 1 is the close caption, matching the
             // designer placeholder "5,1". With no rows the placeholder stays. This needs at least
             // two rows.

@@ -130,5 +130,17 @@ namespace Bk_Mobile.Tests
             Yardimci.Alan<Button>(ayar, "Btn_Kaydet").PerformClick();
             Assert.Equal("1", Yardimci.Deger("SELECT SABMIKT FROM AYAR"));
         }
+
+        [Fact]
+        public void Tarih_saat_uyarisi_sayfa_metinleri_yokken_de_tarih_ve_saati_gosterir()
+        {
+            Yardimci.YeniVeritabani();
+            Yardimci.Sql("DELETE FROM MESAJLAR WHERE PNO='4'");
+            Global.Tarih = "01.02.2026";
+            Global.Saat = "10:20";
+            P4_TSDegistir ts = Yardimci.Goster(new P4_TSDegistir());
+            Assert.Equal("01.02.2026 10:20", Yardimci.Alan<Label>(ts, "Lbl_Tarih").Text + " " + Yardimci.Alan<Label>(ts, "Lbl_Saat").Text);
+            ts.Close();
+        }
     }
 }
