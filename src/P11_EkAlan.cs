@@ -53,6 +53,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
             // Rows map by position: 0 is the title, 1 and 2 are the field labels, 3 is save and 4
             // is close, matching placeholders "11,0" to "11,4". When any row exists, all five
             // indexes are read.

@@ -115,6 +115,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
 
             // With no rows for this page, the controls keep their designer text.
             if (mMsj == true)

@@ -91,9 +91,10 @@ namespace Bk_Mobile
         private void Btn_Tamam_Click(object sender, EventArgs e)
         {
             int Uzunluk = Convert.ToInt16(Txt_Miktar.Text.Trim().Length);
-            // Only the character count is checked, not whether the text is a number. With MAXMIKT
-            // 5, "12,50" passes and "125,50" does not.
-            if (Uzunluk < 1 || Uzunluk > MaxMikUz)
+            double Sayi;
+            // The text must be a number, with a comma or a point, of 1 to MAXMIKT characters. With
+            // MAXMIKT 5, "12,50" passes and "125,50" does not.
+            if (Uzunluk < 1 || Uzunluk > MaxMikUz || !double.TryParse(Txt_Miktar.Text.Trim().Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out Sayi))
             {
                 Global.Baslik = Mesajlar[4].ToString();
                 // With MAXMIKT 5 the body reads message 5, then "1 - 5", then message 6, each on

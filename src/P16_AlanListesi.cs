@@ -42,6 +42,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
             if (Okundu)
             {
                 // Rows are ordered by MNO, so index 0 is the title, 1 the select button and 2 the
@@ -107,6 +108,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
         }
 
         #endregion

@@ -132,6 +132,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
 
             // The designer texts are replaced only when all five rows came back.
             if ((Sonuc == true) && (Mesajlar.Count >= 5))

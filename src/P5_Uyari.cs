@@ -57,6 +57,7 @@ namespace Bk_Mobile
             }
             rdr.Close();
             cnn.Close();
+            cmd.Dispose();
             // Page 5's messages are ordered by MNO, and index 1 is the close caption, matching the
             // designer placeholder "5,1". With no rows the placeholder stays. This needs at least
             // two rows.

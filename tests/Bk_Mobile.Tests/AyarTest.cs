@@ -142,5 +142,33 @@ namespace Bk_Mobile.Tests
             Assert.Equal("01.02.2026 10:20", Yardimci.Alan<Label>(ts, "Lbl_Tarih").Text + " " + Yardimci.Alan<Label>(ts, "Lbl_Saat").Text);
             ts.Close();
         }
+
+        [Fact]
+        public void Miktar_sorusu_sayi_olmayan_miktari_uyariyla_reddeder_virgullu_sayiyi_alir()
+        {
+            Yardimci.YeniVeritabani();
+            Yardimci.Ayar();
+            Global.Metin = "-";
+            Global.Durum = 0;
+            P14_MiktarSor miktar = Yardimci.Goster(new P14_MiktarSor());
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(miktar, "Btn_Tamam"));
+            Assert.Equal("P5_Uyari|Uyarı|Miktar Uzunluğu\n1 - 5\nKarakter Olmalı!|0", pencereler.Single() + "|" + Global.Durum);
+            Yardimci.Alan<TextBox>(miktar, "Txt_Miktar").Text = "2,5";
+            Yardimci.Tikla(miktar, "Btn_Tamam");
+            Assert.Equal("1|2.5", Global.Durum + "|" + Global.Yeni_Miktar);
+        }
+
+        [Fact]
+        public void Tarih_saat_uyari_ve_sifre_pencereleri_kapaninca_veritabani_dosyasini_birakir()
+        {
+            Yardimci.YeniVeritabani();
+            Yardimci.Ayar();
+            foreach (Form f in new Form[] { new P4_TSDegistir(), new P5_Uyari(), new P13_SifreSor() })
+            {
+                int acik = Yardimci.AcikDbDosyasi();
+                Yardimci.Goster(f).Close();
+                Assert.Equal(f.GetType().Name + acik, f.GetType().Name + Yardimci.AcikDbDosyasi());
+            }
+        }
     }
 }

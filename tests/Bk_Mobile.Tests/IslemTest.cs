@@ -198,8 +198,12 @@ namespace Bk_Mobile.Tests
             Stok("111", "Elma");
             P10_Islem f = P10Ac();
             Assert.Equal("P5_Uyari|Uyarı|Ek Alan 1\nBoş ya da Hatalı!", Okut(f, "111").Single());
-            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(f, "Btn_EkAlan"), Yaz("EkAlan1", "Raf A", "Btn_Kaydet"));
+            int acik = Yardimci.AcikDbDosyasi();
+            Form p11 = null;
+            var pencereler = Yardimci.Yanitla(() => Yardimci.Tikla(f, "Btn_EkAlan"), e => { p11 = e; Yaz("EkAlan1", "Raf A", "Btn_Kaydet")(e); });
             Assert.StartsWith("P11_EkAlan|Ek Alanlar|", pencereler.Single());
+            Assert.Equal(acik, Yardimci.AcikDbDosyasi());
+            GC.KeepAlive(p11);
             Assert.Empty(Okut(f, "111"));
             Assert.Equal("P5_Uyari|Uyarı|Bu Barkod Zaten Okutuldu!", Okut(f, "111").Single());
             f.Close();

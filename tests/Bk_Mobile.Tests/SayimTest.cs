@@ -310,9 +310,12 @@ namespace Bk_Mobile.Tests
             Stok("333", "Kiraz", "AD", 3, 0);
             P3_Sorgula p3 = Ac();
             string liste = "";
+            int acik = -1, kalan = -1;
             var pencereler = Okut(p3, "777", Is(f =>
             {
+                acik = Yardimci.AcikDbDosyasi();
                 Yardimci.Tikla(f, "B3");
+                kalan = Yardimci.AcikDbDosyasi();
                 Yardimci.Cagir(f, "LblAlan2_Click", f, EventArgs.Empty);
                 Yardimci.Tikla(f, "BtnKaydet");
             }), Is(f =>
@@ -324,6 +327,7 @@ namespace Bk_Mobile.Tests
             }), Yaz("textBox1", "Erik", "btn_tamam"));
             Assert.Equal(new[] { "P15_StokKarti", "P16_AlanListesi", "P17_Klavye" }, Siniflar(pencereler));
             Assert.Equal("Alan 3 Listesi:AD,KG", liste);
+            Assert.Equal(acik, kalan);
             Assert.Equal("777|Erik|KG|0.0|1.0", Satirlar("SELECT BARKOD||'|'||ALAN2||'|'||ALAN3||'|'||STOK_MIKTARI||'|'||SAYIM_MIKTARI AS s FROM STOK WHERE BARKOD='777'"));
 
             Yardimci.Sql("UPDATE AYAR SET S12='1'");

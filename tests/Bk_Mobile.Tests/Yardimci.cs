@@ -72,6 +72,23 @@ namespace Bk_Mobile.Tests
             return d;
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int readlink(string yol, byte[] hedef, int uzunluk);
+
+        /// <summary>How many file handles this process holds on the database file, once the
+        /// objects that nothing uses any more are finalized.</summary>
+        public static int AcikDbDosyasi()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            var hedef = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(f =>
+            {
+                int n = readlink(f, hedef, hedef.Length);
+                return n > 0 && Encoding.UTF8.GetString(hedef, 0, n) == Path.GetFullPath(DbYolu);
+            });
+        }
+
         /// <summary>A private field of a form, usually one of its controls.</summary>
         public static T Alan<T>(object form, string ad)
         {
