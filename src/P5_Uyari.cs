@@ -69,7 +69,7 @@ namespace Bk_Mobile
 		/// Title and message come from Global rather than the message table, so they must be set
 		/// before the form loads.
 		/// </summary>
-		private void Form3_Load(object sender, System.EventArgs e)
+		private void P5_Uyari_Load(object sender, System.EventArgs e)
 		{
             Mesajlari_Getir();
             this.Text = Global.Baslik;
@@ -128,7 +128,7 @@ namespace Bk_Mobile
             this.MinimizeBox = false;
             this.Name = "P5_Uyari";
             this.Text = "5,0";
-            this.Load += new System.EventHandler(this.Form3_Load);
+            this.Load += new System.EventHandler(this.P5_Uyari_Load);
             this.ResumeLayout(false);
 
 		}
