@@ -90,7 +90,7 @@ namespace Bk_Mobile
             this.MinimizeBox = false;
             this.Name = "TSDegistir";
             this.Text = "Uyarı !";
-            this.Load += new System.EventHandler(this.Form3_Load);
+            this.Load += new System.EventHandler(this.P4_TSDegistir_Load);
             this.ResumeLayout(false);
         }
         private System.ComponentModel.IContainer components = null;
@@ -148,7 +148,7 @@ namespace Bk_Mobile
             InitializeComponent();
         }
 
-        private void Form3_Load(object sender, EventArgs e)
+        private void P4_TSDegistir_Load(object sender, EventArgs e)
         {
             Mesajlari_Getir();
             // Captions 1 and 2 exist only after Mesajlari_Getir has filled the list, so this call
