@@ -90,7 +90,7 @@ namespace Bk_Mobile
         }
         private void Btn_Tamam_Click(object sender, EventArgs e)
         {
-            int Uzunluk = Convert.ToInt16(Txt_Miktar.Text.Trim().Length);
+            int Uzunluk = Txt_Miktar.Text.Trim().Length;
             double Sayi;
             // The text must be a number, with a comma or a point, of 1 to MAXMIKT characters. With
             // MAXMIKT 5, "12,50" passes and "125,50" does not.
