@@ -724,7 +724,7 @@ namespace Bk_Mobile
 		{
                 int MKLen = 0;
 
-				MKLen = Convert.ToInt16(Txt_Miktar.Text.Length);
+				MKLen = Txt_Miktar.Text.Length;
 				// A quantity is accepted only when its text length is between 1 and MaxMikUz. Only
 				// the length is checked, not the numeric value.
 				if (MKLen <= 0 || MKLen > MaxMikUz)
@@ -885,7 +885,7 @@ namespace Bk_Mobile
                 BarUz = 0;
 								
 				BarkodVerisi = Txt_Barkod.Text.Trim();
-				BarUz = Convert.ToInt16(BarkodVerisi.Length);
+				BarUz = BarkodVerisi.Length;
 
 				// The scan length, after Trim, must be between MinBarUz and MaxBarUz inclusive.
 				if (BarUz < MinBarUz || BarUz > MaxBarUz)
@@ -1096,7 +1096,7 @@ namespace Bk_Mobile
 			}
             else if (e.KeyChar == 13)
             {
-                MKLen = Convert.ToInt16(Txt_Miktar.Text.Length);
+                MKLen = Txt_Miktar.Text.Length;
                 if (MKLen <= 0 || MKLen > MaxMikUz)
                 {
                     Global.Baslik = Mesajlar[7].ToString();
@@ -1205,7 +1205,7 @@ namespace Bk_Mobile
 				int BarUz = 0;
 				
 				BarkodNo = Txt_Barkod.Text;
-				BarUz = Convert.ToInt16(BarkodNo.Length);
+				BarUz = BarkodNo.Length;
 							
 				// An empty selection from the stock list is rejected before any lookup.
 				if (BarUz < 1)
