@@ -1332,11 +1332,11 @@ namespace Bk_Mobile
             if (Global.Durum == 1) //Onaylandıysa
 			{
 				Miktar1 =  Convert.ToDouble(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi].ToString().Trim());
-				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.ToString().Trim());
+				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.Trim());
 				
                 // The grid shows the new quantity with a comma while the database receives
                 // Global.Yeni_Miktar unchanged, so the two can differ in separator.
-                dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".",",").ToString(); 
+                dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".",","); 
 						
                 // The row to update is found by the SIRA value shown in the grid, not by the grid
                 // row position.
