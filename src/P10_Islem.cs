@@ -851,11 +851,11 @@ namespace Bk_Mobile
 					Txt_Barkod.Focus();
 				}          
 		}
-		private void Txt_Barkod_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs Yol)
+		private void Txt_Barkod_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int BarUz = 0;
 			
-			if(Yol.KeyChar == 13)
+			if(e.KeyChar == 13)
 			{
                 // Pressing Enter starts a new scan. The product fields from the previous scan are
                 // cleared first so that they cannot be saved with the new code.
