@@ -124,9 +124,9 @@ namespace Bk_Mobile
 		{
 			Global.Klavye = EkAlan1.Text;
 			Global.Durum = 0;
-			P17_Klavye Sonuc = new P17_Klavye();
-            Sonuc.ShowDialog();
-            Sonuc.Dispose();
+			P17_Klavye frm17 = new P17_Klavye();
+            frm17.ShowDialog();
+            frm17.Dispose();
             if (Global.Durum == 1) EkAlan1.Text = Global.Klavye;
             // Refocusing restores the yellow highlight.
             EkAlan1.Focus();
@@ -140,9 +140,9 @@ namespace Bk_Mobile
 		{
 			Global.Klavye = EkAlan2.Text;
 			Global.Durum = 0;
-			P17_Klavye Sonuc = new P17_Klavye();
-            Sonuc.ShowDialog();
-            Sonuc.Dispose();
+			P17_Klavye frm17 = new P17_Klavye();
+            frm17.ShowDialog();
+            frm17.Dispose();
             if (Global.Durum == 1) EkAlan2.Text = Global.Klavye;
             EkAlan2.Focus();
 		}
