@@ -631,10 +631,8 @@ namespace Bk_Mobile
 			// held.
 			if (TS_Damgasi_Olsun == true)
 			{
-				DateTime d1 = DateTime.Now;
-				DateTime d2 = DateTime.Now;
-                LblTarih.Text = d1.ToShortDateString();
-                LblSaat.Text = d2.ToShortTimeString();    
+                LblTarih.Text = DateTime.Now.ToShortDateString();
+                LblSaat.Text = DateTime.Now.ToShortTimeString();    
 			}
 			
 			Global.TabloAdi = "TBL" + _IslemId;
@@ -1181,11 +1179,7 @@ namespace Bk_Mobile
         }
 		private void Barkod_Getir_Click(object sender, EventArgs e)
 		{
-			String aMetin = "";
-
-			aMetin = Txt_Barkod.Text;
-			
-			P6_StokListesi frm6 = new P6_StokListesi(aMetin);
+			P6_StokListesi frm6 = new P6_StokListesi(Txt_Barkod.Text);
 			
 			if (frm6.ShowDialog() == DialogResult.OK)
 			{									
