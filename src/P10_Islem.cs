@@ -631,10 +631,8 @@ namespace Bk_Mobile
 			// held.
 			if (TS_Damgasi_Olsun == true)
 			{
-				DateTime d1 = DateTime.Now;
-				DateTime d2 = DateTime.Now;
-                LblTarih.Text = d1.ToShortDateString();
-                LblSaat.Text = d2.ToShortTimeString();    
+                LblTarih.Text = DateTime.Now.ToShortDateString();
+                LblSaat.Text = DateTime.Now.ToShortTimeString();    
 			}
 			
 			Global.TabloAdi = "TBL" + _IslemId;
@@ -724,7 +722,7 @@ namespace Bk_Mobile
 		{
                 int MKLen = 0;
 
-				MKLen = Convert.ToInt16(Txt_Miktar.Text.Length);
+				MKLen = Txt_Miktar.Text.Length;
 				// A quantity is accepted only when its text length is between 1 and MaxMikUz. Only
 				// the length is checked, not the numeric value.
 				if (MKLen <= 0 || MKLen > MaxMikUz)
@@ -851,11 +849,11 @@ namespace Bk_Mobile
 					Txt_Barkod.Focus();
 				}          
 		}
-		private void Txt_Barkod_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs Yol)
+		private void Txt_Barkod_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int BarUz = 0;
 			
-			if(Yol.KeyChar == 13)
+			if(e.KeyChar == 13)
 			{
                 // Pressing Enter starts a new scan. The product fields from the previous scan are
                 // cleared first so that they cannot be saved with the new code.
@@ -885,7 +883,7 @@ namespace Bk_Mobile
                 BarUz = 0;
 								
 				BarkodVerisi = Txt_Barkod.Text.Trim();
-				BarUz = Convert.ToInt16(BarkodVerisi.Length);
+				BarUz = BarkodVerisi.Length;
 
 				// The scan length, after Trim, must be between MinBarUz and MaxBarUz inclusive.
 				if (BarUz < MinBarUz || BarUz > MaxBarUz)
@@ -1096,7 +1094,7 @@ namespace Bk_Mobile
 			}
             else if (e.KeyChar == 13)
             {
-                MKLen = Convert.ToInt16(Txt_Miktar.Text.Length);
+                MKLen = Txt_Miktar.Text.Length;
                 if (MKLen <= 0 || MKLen > MaxMikUz)
                 {
                     Global.Baslik = Mesajlar[7].ToString();
@@ -1181,11 +1179,7 @@ namespace Bk_Mobile
         }
 		private void Barkod_Getir_Click(object sender, EventArgs e)
 		{
-			String aMetin = "";
-
-			aMetin = Txt_Barkod.Text;
-			
-			P6_StokListesi frm6 = new P6_StokListesi(aMetin);
+			P6_StokListesi frm6 = new P6_StokListesi(Txt_Barkod.Text);
 			
 			if (frm6.ShowDialog() == DialogResult.OK)
 			{									
@@ -1205,7 +1199,7 @@ namespace Bk_Mobile
 				int BarUz = 0;
 				
 				BarkodNo = Txt_Barkod.Text;
-				BarUz = Convert.ToInt16(BarkodNo.Length);
+				BarUz = BarkodNo.Length;
 							
 				// An empty selection from the stock list is rejected before any lookup.
 				if (BarUz < 1)
@@ -1332,11 +1326,11 @@ namespace Bk_Mobile
             if (Global.Durum == 1) //Onaylandıysa
 			{
 				Miktar1 =  Convert.ToDouble(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi].ToString().Trim());
-				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.ToString().Trim());
+				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.Trim());
 				
                 // The grid shows the new quantity with a comma while the database receives
                 // Global.Yeni_Miktar unchanged, so the two can differ in separator.
-                dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".",",").ToString(); 
+                dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".",","); 
 						
                 // The row to update is found by the SIRA value shown in the grid, not by the grid
                 // row position.
