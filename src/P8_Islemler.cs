@@ -398,7 +398,7 @@ namespace Bk_Mobile
         /// The settings must be read before the messages, because Mesajlari_Getir picks the delete
         /// label from Kayitli_SilTipi. If no settings exist, the form closes without querying.
         /// </summary>
-        private void FrmHareketListesi_Load(object sender, EventArgs e)
+        private void Islemler_Load(object sender, EventArgs e)
         {
             Ayarlari_Getir();
             Mesajlari_Getir();
@@ -1451,7 +1451,7 @@ namespace Bk_Mobile
             this.Name = "P8_Islemler";
             this.Text = "8,1";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FrmHareketListesi_Load);
+            this.Load += new System.EventHandler(this.Islemler_Load);
             this.ResumeLayout(false);
 
         }
