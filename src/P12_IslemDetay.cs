@@ -394,10 +394,10 @@ namespace Bk_Mobile
 			if (Global.Durum == 1)
 			{
 				Miktar1 = Convert.ToDouble(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi].ToString().Trim());
-				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.ToString().Trim());
+				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.Trim());
 				// The grid shows the new quantity with a comma as the decimal separator; the
 				// database receives the entered text as it is.
-				dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".", ",").ToString();
+				dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.Miktar_Sirasi] = Global.Yeni_Miktar.Replace(".", ",");
 				Global.SiraNo = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber, Global.SiraNo_Sirasi].ToString().Trim());
 
 				Global.SQL_Komutu = "UPDATE " + Global.TabloAdi + " SET MIKTAR=@Miktar WHERE SIRA='" + Global.SiraNo + "'";
