@@ -365,7 +365,7 @@ namespace Bk_Mobile
 
 		private void Txt_Aranan_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)Convert.ToInt32(Keys.Return))
+			if (e.KeyChar == (char)Keys.Return)
 			{
 				Btn_Bul_Click(sender, e);
 			}
