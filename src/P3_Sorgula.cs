@@ -502,7 +502,7 @@ namespace Bk_Mobile
             this.Close();
         }
         //-------------------------------
-        private void Form2_Load(object sender, EventArgs e)
+        private void P3_Sorgula_Load(object sender, EventArgs e)
         {
             Mesajlari_Getir();
             Islem_Ayarlari();
@@ -967,7 +967,7 @@ namespace Bk_Mobile
             this.Name = "P3_Sorgula";
             this.Text = "3,1";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.P3_Sorgula_Load);
             this.ResumeLayout(false);
         }
         //---------------------
