@@ -264,7 +264,7 @@ namespace Bk_Mobile
 					}
 			 }	
 		}
-		private void IslemDetay_Load(object sender, System.EventArgs e)
+		private void P7_StokDetay_Load(object sender, System.EventArgs e)
 		{
 		    int i;
 		    
@@ -867,7 +867,7 @@ namespace Bk_Mobile
           this.Controls.Add(this.Btn_Sil);
           this.Name = "P7_StokDetay";
           this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-          this.Load += new System.EventHandler(this.IslemDetay_Load);
+          this.Load += new System.EventHandler(this.P7_StokDetay_Load);
           this.ResumeLayout(false);
         }
         #endregion   
