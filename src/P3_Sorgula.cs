@@ -409,7 +409,7 @@ namespace Bk_Mobile
             if (e.KeyChar == 13)
             {
                 BarkodVerisi = TxtBarkod.Text.Trim();
-                i = Convert.ToInt16(BarkodVerisi.Length);
+                i = BarkodVerisi.Length;
                 // The length check is on the raw scan, prefix and suffix included, so BMIN and
                 // BMAX must count them.
                 if (i < MinBarUz || i > MaxBarUz)
@@ -563,7 +563,7 @@ namespace Bk_Mobile
             if (e.KeyChar == 13)
             { 
                 Txt_Miktar.Text=Txt_Miktar.Text.Replace(",", ".");
-                Uz = Convert.ToInt16(Txt_Miktar.Text.Length);
+                Uz = Txt_Miktar.Text.Length;
                 // A number of one to five characters is accepted, including a decimal point or
                 // minus sign; anything else keeps the focus here and saves nothing.
                 if (Uz < 1 || Uz > 5 || !double.TryParse(Txt_Miktar.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out Sayi)) { return;  }
