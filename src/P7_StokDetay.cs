@@ -373,9 +373,9 @@ namespace Bk_Mobile
 				// The quantities may hold decimals: the grid shows them in the device's culture, the
 				// quantity prompt with a decimal point.
 				Miktar1 = Convert.ToDouble(Global.Metin.Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
-				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.ToString().Trim(), System.Globalization.CultureInfo.InvariantCulture);	
+				Miktar2 = Convert.ToDouble(Global.Yeni_Miktar.Trim(), System.Globalization.CultureInfo.InvariantCulture);	
 				
-				dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi] = Global.Yeni_Miktar.ToString();	
+				dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Miktar_Sirasi] = Global.Yeni_Miktar;	
 				Global.SiraNo    = Convert.ToInt32(dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.SiraNo_Sirasi].ToString().Trim());
 				SecBarkod        = dataGrid1[dataGrid1.CurrentCell.RowNumber,Global.Barkod_Sirasi].ToString().Trim();
 	
