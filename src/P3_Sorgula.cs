@@ -132,8 +132,7 @@ namespace Bk_Mobile
         //-------------------------------
         private void Barkod_Getir_Click(object sender, EventArgs e)
         {
-            string Stn=TxtBarkod.Text;
-            P6_StokListesi Fm = new P6_StokListesi(Stn);
+            P6_StokListesi Fm = new P6_StokListesi(TxtBarkod.Text);
             if (Fm.ShowDialog() == DialogResult.OK)
             {
                 TxtBarkod.Text = Global.Sec_Barkodu;
