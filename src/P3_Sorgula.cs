@@ -132,8 +132,7 @@ namespace Bk_Mobile
         //-------------------------------
         private void Barkod_Getir_Click(object sender, EventArgs e)
         {
-            string Stn=TxtBarkod.Text;
-            P6_StokListesi Fm = new P6_StokListesi(Stn);
+            P6_StokListesi Fm = new P6_StokListesi(TxtBarkod.Text);
             if (Fm.ShowDialog() == DialogResult.OK)
             {
                 TxtBarkod.Text = Global.Sec_Barkodu;
@@ -409,7 +408,7 @@ namespace Bk_Mobile
             if (e.KeyChar == 13)
             {
                 BarkodVerisi = TxtBarkod.Text.Trim();
-                i = Convert.ToInt16(BarkodVerisi.Length);
+                i = BarkodVerisi.Length;
                 // The length check is on the raw scan, prefix and suffix included, so BMIN and
                 // BMAX must count them.
                 if (i < MinBarUz || i > MaxBarUz)
@@ -502,7 +501,7 @@ namespace Bk_Mobile
             this.Close();
         }
         //-------------------------------
-        private void Form2_Load(object sender, EventArgs e)
+        private void P3_Sorgula_Load(object sender, EventArgs e)
         {
             Mesajlari_Getir();
             Islem_Ayarlari();
@@ -563,7 +562,7 @@ namespace Bk_Mobile
             if (e.KeyChar == 13)
             { 
                 Txt_Miktar.Text=Txt_Miktar.Text.Replace(",", ".");
-                Uz = Convert.ToInt16(Txt_Miktar.Text.Length);
+                Uz = Txt_Miktar.Text.Length;
                 // A number of one to five characters is accepted, including a decimal point or
                 // minus sign; anything else keeps the focus here and saves nothing.
                 if (Uz < 1 || Uz > 5 || !double.TryParse(Txt_Miktar.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out Sayi)) { return;  }
@@ -967,7 +966,7 @@ namespace Bk_Mobile
             this.Name = "P3_Sorgula";
             this.Text = "3,1";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.P3_Sorgula_Load);
             this.ResumeLayout(false);
         }
         //---------------------
