@@ -61,7 +61,7 @@ namespace Bk_Mobile
         #endregion
         #endregion
         #region Genel Fonksiyon...
-        #region Form Mesajlar覺n覺 Al
+        #region Form Mesajlarını Al
         /// <summary>
         /// Loads this screen's texts (PNO '15') in MNO order, so each list index stands for a fixed
         /// text slot. The labels are replaced only when at least 14 rows exist; otherwise the
@@ -102,7 +102,7 @@ namespace Bk_Mobile
             }
         }
         #endregion
-        #region 襤kinci U Se癟im Tipi Bilgilerini Al
+        #region İkinci U Seçim Tipi Bilgilerini Al
         /// <summary>
         /// Reads the product-selection switch from column S12 of AYAR; the mode stays as the
         /// caller set it. If AYAR has several rows, the last row read wins.
@@ -125,7 +125,7 @@ namespace Bk_Mobile
             if (S12 == 1) Global.UrSecTipi = true;
         }
         #endregion
-        #region Karta A覺t Stok Detay Bilgilerini Al
+        #region Karta Aıt Stok Detay Bilgilerini Al
         /// <summary>
         /// Fills the fields from the STOK row whose BARKOD matches the barcode box. If no row
         /// matches, the fields keep their current text. If several rows match, the last one read
@@ -166,7 +166,7 @@ namespace Bk_Mobile
         }
         #endregion
         #region Sabit Fonksiyonlar...
-        #region Veritaban覺 Ba覺lant覺s覺n覺 A癟
+        #region Veritabanı Baılantısını Aç
         /// <summary>
         /// Creates a new connection and command on each call and replaces the fields. Callers must
         /// set cmd.Connection, and any transaction, again after calling it. The database file is
