@@ -55,7 +55,6 @@ namespace Bk_Mobile
         private void Stok_Listele()
         {
             LbAlan.Items.Clear();
-            Boolean Devam = false;
             string Komut = "";
             switch (Global.AlanNo)
             {
