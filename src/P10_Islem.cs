@@ -212,7 +212,6 @@ namespace Bk_Mobile
 		private void Detay_Mesajlari_Getir()
 		{
 			String PNo = "12";
-			bool KayitVarmi = false;
 
 				Baglanti_Ac();
 				cmd.Connection = cnn;
@@ -223,7 +222,6 @@ namespace Bk_Mobile
 				while (rdr.Read())
 				{
 					Mesajlar2.Add(rdr["MESAJ"].ToString().Trim());
-					KayitVarmi = true;
 				}
 				rdr.Close();
 				cnn.Close();

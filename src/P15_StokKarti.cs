@@ -133,7 +133,6 @@ namespace Bk_Mobile
         /// </summary>
         private void KartDetay_Getir()
         {
-            bool kontrol = false;
             Baglanti_Ac();
             cmd.Connection = cnn;
             cmd.CommandText = "SELECT * FROM STOK WHERE BARKOD=@BARKOD";

@@ -982,10 +982,6 @@ namespace Bk_Mobile
             int i;
             int j;
             int k;
-            string Secim;
-            string[] words;
-            string delimStr = " ";
-            char[] delimiter = delimStr.ToCharArray();
 
             StreamWriter Output2 = null;
             if (MessageBox.Show(Mesajlar[21].ToString(), Mesajlar[17].ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
@@ -994,7 +990,6 @@ namespace Bk_Mobile
             i = 0;
             j = 0;
             k = 0;
-            Secim = "0";
 
             while (i < Kayit_Sayisi)
             {
